@@ -1,0 +1,172 @@
+using System;
+using System.Reflection;
+using System.IO;
+using System.Security.Cryptography;
+using System.Text;
+using System.Collections;
+
+namespace App.AssemblyLoading
+{
+	/// ------------------------------
+	/// Embedded assembly loader
+	/// - Used to load an assembly 
+	/// embedded as a resource
+	/// ------------------------------
+	internal class EmbeddedAssemblyLoader
+	{
+		private static Hashtable loadedAssemblies = new Hashtable();
+
+		private static bool isRegistered = false;
+
+		/// ------------------------------
+		/// Initialize
+		/// ------------------------------
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		internal static void RegisterResolver()
+		{
+			// Ensures ResolveAssembly is attached to AssemblyResolve only once across repeated
+			// calls.
+			if (isRegistered == false)
+			{
+				isRegistered = true;
+				AppDomain currentDomain = System.AppDomain.CurrentDomain;
+				currentDomain.AssemblyResolve += new ResolveEventHandler(ResolveAssembly);
+			}
+		}
+
+		/// ------------------------------
+		/// Resolve an assembly embedded
+		/// as a resource
+		/// ------------------------------
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private static Assembly ResolveAssembly(object sender, ResolveEventArgs args)
+		{
+			string rweName;
+			object asmObject;
+			string rweAsmShortName;
+			
+			// Resolution runs under this lock; the finally releases it on every return path.
+			System.Threading.Monitor.Enter(loadedAssemblies);
+			try
+			{
+				/// ---------------------------
+				/// Check in the local cache
+				/// first
+				/// ---------------------------
+				rweName = args.Name.Trim();
+				asmObject = loadedAssemblies[rweName];
+				if (asmObject == null)
+				{
+					try
+					{
+						rweAsmShortName = GetShortAssemblyName(rweName);
+						AppDomain curDomain = AppDomain.CurrentDomain;
+						Assembly[] assemblArr = curDomain.GetAssemblies();
+						foreach (Assembly assembly in assemblArr)
+						{
+							// Short names are compared ignoring case, so any loaded version or
+							// culture satisfies the request.
+							if (assembly.GetName().Name.ToUpper() ==  rweAsmShortName.ToUpper())
+							{
+								return assembly;
+							}
+						}
+					}
+					catch
+					{
+					}
+				}
+
+				if (asmObject == null)
+				{
+					try
+					{
+						RSACryptoServiceProvider.UseMachineKeyStore = true;
+						rweAsmShortName = GetShortAssemblyName(rweName);
+						// The resource name is a fixed prefix plus Base64 of transformed UTF-16
+						// bytes of the short name, so the embedded resource must be named the same
+						// way.
+						byte[] btArr = new UnicodeEncoding().GetBytes(rweAsmShortName);
+						string rweResourceName = Encoding2.StringTable.eaFkVdCf4(4020) + Convert.ToBase64String(Encoding2.StringTable.e48qtSg9p(btArr));
+						Stream asmResourceStream = typeof(EmbeddedAssemblyLoader).Assembly.GetManifestResourceStream(rweResourceName);
+						if (asmResourceStream != null)
+						{
+							BinaryReader brStream = new BinaryReader(asmResourceStream);
+							brStream.BaseStream.Position = 0;
+							byte[] bytAssemblyBytes = new byte[asmResourceStream.Length];
+							brStream.Read(bytAssemblyBytes, 0, bytAssemblyBytes.Length);
+							brStream.Close();
+
+							// If Assembly.Load rejects the raw bytes, the image is written under
+							// the temp path and loaded from that file instead.
+							bool boolFileLoadException = false;
+							Assembly asmRes = null;
+							try
+							{
+								asmRes = Assembly.Load(bytAssemblyBytes);
+							}
+							catch (System.IO.FileLoadException)
+							{
+								boolFileLoadException = true;
+							}
+							catch (System.BadImageFormatException)
+							{
+								boolFileLoadException = true;
+							}
+
+							if (boolFileLoadException)
+							{
+								string strTempAssemblyPath = Path.Combine(Path.GetTempPath(), rweResourceName);
+								string strTempAssemblyFile = Path.Combine(strTempAssemblyPath, rweAsmShortName + Encoding2.StringTable.eaFkVdCf4(4052));
+								// An existing temp file is loaded as is and not rewritten.
+								if (File.Exists(strTempAssemblyFile) == false)
+								{
+									System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(strTempAssemblyFile));
+									FileStream tempFile = new FileStream(strTempAssemblyFile, FileMode.Create, FileAccess.Write);
+									tempFile.Write(bytAssemblyBytes, 0, bytAssemblyBytes.Length);
+									tempFile.Close();
+								}
+								asmRes = Assembly.LoadFile(strTempAssemblyFile);
+								loadedAssemblies.Add(rweName, asmRes);
+							}
+							else
+							{
+								loadedAssemblies.Add(rweName, asmRes);
+							}
+							return asmRes;
+						}
+					}
+					catch
+					{
+					}
+				}
+				else
+				{
+					return (Assembly)asmObject;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(loadedAssemblies);
+			}
+			// Null tells the runtime this handler cannot supply the assembly.
+			return null;
+		}
+
+		/// ------------------------------
+		/// Get short assembly name
+		/// ------------------------------
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private static string GetShortAssemblyName(string fullName)
+		{
+			string shortName = fullName.Trim();
+			int commaIndex = shortName.IndexOf(',');
+			if (commaIndex >= 0)
+			{
+				shortName = shortName.Substring(0, commaIndex);
+			}
+			return shortName;
+		}
+
+	}
+}
