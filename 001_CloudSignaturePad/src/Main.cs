@@ -1,0 +1,16 @@
+using System;
+using System.Windows.Forms;
+
+namespace CloudSignaturePad
+{
+    static class Program
+    {
+        //##
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.Run(new MainForm());
+        }
+    }
+}
