@@ -82,7 +82,7 @@ namespace ElriNor
             if ((ucValue == "ADDVALUE") || (ucValue == "ADD_VALUE"))
                 return PaymentRequest.TransactionType.AddValue;
             if ((ucValue == "REVERSAL_VOID") || (ucValue == "VOID") || (ucValue == "VOID_SALE"))
-                return PaymentRequest.TransactionType.AddValue;
+                return PaymentRequest.TransactionType.Void;
             if (ucValue == "BALANCE")
                 return PaymentRequest.TransactionType.Balance;
             // These aliases also give Sale, so after parsing they cannot be told apart from SALE.

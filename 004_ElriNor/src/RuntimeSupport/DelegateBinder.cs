@@ -23,12 +23,12 @@ namespace RuntimeSupport {
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public DelegateBinder() {
-            RuntimeBootstrap.Initializer.Initialize();
+            RuntimeSupport.RuntimeMarker.Initialize();
         }
 
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static DelegateBinder() {
-            RuntimeBootstrap.Initializer.Initialize();
+            RuntimeSupport.RuntimeMarker.Initialize();
             manifestModule = typeof(DelegateBinder).Assembly.ManifestModule;
         }
     }

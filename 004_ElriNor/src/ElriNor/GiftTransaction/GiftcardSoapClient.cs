@@ -12,31 +12,31 @@ namespace ElriNor.GiftTransaction {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public GiftcardSoapClient() {
-            RuntimeBootstrap.Initializer.Initialize();
+            RuntimeSupport.RuntimeMarker.Initialize();
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public GiftcardSoapClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
-            RuntimeBootstrap.Initializer.Initialize();
+            RuntimeSupport.RuntimeMarker.Initialize();
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public GiftcardSoapClient(string endpointConfigurationName, string remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
-            RuntimeBootstrap.Initializer.Initialize();
+            RuntimeSupport.RuntimeMarker.Initialize();
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public GiftcardSoapClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(endpointConfigurationName, remoteAddress) {
-            RuntimeBootstrap.Initializer.Initialize();
+            RuntimeSupport.RuntimeMarker.Initialize();
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public GiftcardSoapClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
-            RuntimeBootstrap.Initializer.Initialize();
+            RuntimeSupport.RuntimeMarker.Initialize();
         }
         
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
