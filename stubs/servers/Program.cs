@@ -1,5 +1,6 @@
 // Starts one of the stand-in servers on 127.0.0.1 and runs until killed:
 //   StandInServers.exe printstation [PORT] [FILE]   (RemotePrinter's print station, port 8086)
+//   StandInServers.exe gateway PORT                 (the SOAP gateway of SydeTor, ElriNor, CloudGift)
 using System;
 using System.Threading;
 
@@ -16,9 +17,13 @@ namespace StandInServers
                 PrintStation station = new PrintStation(port == 0 ? 8086 : port, args.Length > 2 ? args[2] : null);
                 station.Start();
             }
+            else if (kind == "gateway" && port > 0)
+            {
+                new Gateway(port).Start();
+            }
             else
             {
-                Console.Error.WriteLine("usage: StandInServers.exe printstation [PORT] [FILE]");
+                Console.Error.WriteLine("usage: StandInServers.exe printstation [PORT] [FILE] | gateway PORT");
                 Environment.Exit(2);
             }
             Console.WriteLine(kind + " listening on 127.0.0.1:" + (port == 0 ? 8086 : port));
