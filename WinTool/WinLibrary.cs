@@ -128,7 +128,7 @@ namespace WinTool
         {
             try
             {
-                Directory.CreateDirectory(path);
+                Directory.CreateDirectory(Path.DirectorySeparatorChar == '/' ? path.Replace('\\', '/') : path);
                 return true;
             }
             catch (Exception e)

@@ -47,7 +47,7 @@ public class CronThread {
 		int TheMinute = TheTime.Minute;
 		string theHour = TheHour.ToString();
 		string theMinute = TheMinute.ToString();
-		if ((theHour=="05")&&(theMinute=="029")&&(myform.myConfigurationManager.getValue("skip_auto_reboot")!="configuration")) {
+		if ((theHour=="5")&&(theMinute=="29")&&(myform.myConfigurationManager.getValue("skip_auto_reboot")!="configuration")) {
 			myform.rebootComputer();
 		}
 		if (TheMinute % 5 == 0) {

@@ -15,7 +15,7 @@ namespace SeltaTo
         {
             InitializeComponent();
 
-            pictureBox1.Load(Application.StartupPath + @"\logo\splash.jpg");
+            pictureBox1.Load(System.IO.Path.Combine(Application.StartupPath, "logo", "splash.jpg"));
             Icon icon = new Icon(Application.StartupPath + @"\icon.ico");
             this.Icon = icon;
         }

@@ -1,6 +1,7 @@
 // Starts one of the stand-in servers on 127.0.0.1 and runs until killed:
 //   StandInServers.exe printstation [PORT] [FILE]   (RemotePrinter's print station, port 8086)
 //   StandInServers.exe gateway PORT                 (the SOAP gateway of SydeTor, ElriNor, CloudGift)
+//   StandInServers.exe cloud PORT                   (SeltaTo's registration service and web app, 8095)
 using System;
 using System.Threading;
 
@@ -21,9 +22,13 @@ namespace StandInServers
             {
                 new Gateway(port).Start();
             }
+            else if (kind == "cloud" && port > 0)
+            {
+                new Cloud(port).Start();
+            }
             else
             {
-                Console.Error.WriteLine("usage: StandInServers.exe printstation [PORT] [FILE] | gateway PORT");
+                Console.Error.WriteLine("usage: StandInServers.exe printstation [PORT] [FILE] | gateway PORT | cloud PORT");
                 Environment.Exit(2);
             }
             Console.WriteLine(kind + " listening on 127.0.0.1:" + (port == 0 ? 8086 : port));
