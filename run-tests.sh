@@ -4,4 +4,5 @@ set -e
 cd "$(dirname "$0")"
 dotnet build All.sln -v q -nologo
 export MONO_IOMAP=all
-mono ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe tests/bin/Debug/Tests.dll -parallel none "$@"
+cd tests/bin/Debug
+mono xunit.console.exe Tests.dll -parallel none "$@"
