@@ -5,4 +5,4 @@ cd "$(dirname "$0")"
 dotnet build All.sln -v q -nologo
 export MONO_IOMAP=all
 cd tests/bin/Debug
-mono xunit.console.exe Tests.dll -parallel none "$@"
+mono --debug xunit.console.exe Tests.dll -parallel none "$@"
