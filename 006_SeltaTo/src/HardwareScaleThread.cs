@@ -1,12 +1,15 @@
 using System;
+using System.IO;
 using System.IO.Ports;
+using System.Text;
 using System.Threading;
 
 namespace SeltaTo
 {
     /// <summary>
     /// Reads what the scale sends on its serial port, PortDelay milliseconds between reads; the
-    /// last line read is the reading.
+    /// last line read is the reading. A port whose driver refuses the modem-control signals that
+    /// SerialPort sets (a pseudo-terminal under Mono) is opened as its device file.
     /// </summary>
     public class HardwareScaleThread
     {
@@ -15,6 +18,7 @@ namespace SeltaTo
         private string myPortName;
         private int myPortDelay;
         private SerialPort myPort;
+        private Stream myStream;
         private Thread myThread;
         private bool RunState;
         private string myData = "";
@@ -41,6 +45,7 @@ namespace SeltaTo
             RunState = false;
             try
             {
+                if (myStream != null) myStream.Close();
                 if (myPort != null) myPort.Close();
             }
             catch (Exception) { }
@@ -55,7 +60,9 @@ namespace SeltaTo
         {
             try
             {
-                if (myPort != null && myPort.IsOpen) myPort.Write(value);
+                byte[] data = Encoding.ASCII.GetBytes(value);
+                myStream.Write(data, 0, data.Length);
+                myStream.Flush();
             }
             catch (Exception) { }
         }
@@ -66,12 +73,24 @@ namespace SeltaTo
             {
                 try
                 {
-                    if (myPort == null || !myPort.IsOpen)
+                    if (myStream == null)
                     {
-                        myPort = new SerialPort(myPortName);
-                        myPort.Open();
+                        try
+                        {
+                            myPort = new SerialPort(myPortName);
+                            myPort.Open();
+                            myStream = myPort.BaseStream;
+                        }
+                        catch (IOException)
+                        {
+                            myPort = null;
+                            myStream = new FileStream(myPortName, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+                        }
                     }
-                    myPending += myPort.ReadExisting();
+                    byte[] buffer = new byte[256];
+                    int count = myStream.Read(buffer, 0, buffer.Length);
+                    if (count <= 0) throw new EndOfStreamException();
+                    myPending += Encoding.ASCII.GetString(buffer, 0, count);
                     string[] lines = myPending.Split('\n');
                     for (int i = 0; i < lines.Length - 1; i++)
                     {
@@ -81,7 +100,7 @@ namespace SeltaTo
                 }
                 catch (Exception)
                 {
-                    myPort = null;
+                    myStream = null;
                 }
                 Thread.Sleep(Math.Max(myPortDelay, 10));
             }
