@@ -31,15 +31,20 @@ namespace SeltaTo
             myRepairMethod = method;
         }
 
+        /// <summary>
+        /// Opens the target database, copied from the template when it is missing; compact
+        /// compacts it.
+        /// </summary>
         public void init(string template, string target, bool compact)
         {
             template = localPath(template);
             target = localPath(target);
-            if (!File.Exists(target))
+            // Repair method 9 (a new registration) starts again from the template.
+            if (!File.Exists(target) || myRepairMethod == "9")
             {
                 string folder = Path.GetDirectoryName(Path.GetFullPath(target));
                 Directory.CreateDirectory(folder);
-                File.Copy(template, target);
+                File.Copy(template, target, true);
             }
             myConnection = new SqliteConnection("Data Source=" + target);
             myConnection.Open();
