@@ -29,12 +29,9 @@ namespace Tests
             return output.Trim();
         }
 
-        // A copy of the program whose cloud is down: the LoadingErrorWindow comes, counts the
-        // failed start, and its exit choice (key 3) ends the program.
-        [Fact]
-        public void StartWithoutTheCloudOffersTheErrorWindowAndExits()
+        // A copy of the program in its own folder, started as the README starts it.
+        private static Process StartCopy(string folder, string settings, string appIds)
         {
-            string folder = Path.Combine(Path.GetTempPath(), "selta-start-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             foreach (string file in Directory.GetFiles(Application.StartupPath).Where(f => !f.Contains("xunit") && !f.Contains("Tests.")))
                 File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
@@ -42,20 +39,35 @@ namespace Tests
             Directory.CreateDirectory(Path.Combine(folder, "logo"));
             File.Copy(Path.Combine(Application.StartupPath, "database", "POSERVER_TEMP.MDB"), Path.Combine(folder, "database", "POSERVER_TEMP.MDB"));
             File.Copy(Path.Combine(Application.StartupPath, "logo", "splash.jpg"), Path.Combine(folder, "logo", "splash.jpg"));
-            File.WriteAllText(Path.Combine(folder, "settings.cnf"), "main_title=SeltaTo\nbase_url=http://127.0.0.1:1\nrealhost=http://127.0.0.1:1\nskip_auto_reboot=configuration\n");
+            if (settings != null) File.WriteAllText(Path.Combine(folder, "settings.cnf"), settings);
+            if (appIds != null) File.WriteAllText(Path.Combine(folder, "AppID.conf"), appIds);
             File.WriteAllText(Path.Combine(folder, "conf_backup.cnf"), "key=K9\ncloud_id=C9\nmachine_code=M9\n");
-            ProcessStartInfo start = new ProcessStartInfo("mono", "SeltaTo.exe") { WorkingDirectory = folder, UseShellExecute = false };
-            Process program = Process.Start(start);
+            return Process.Start(new ProcessStartInfo("mono", "SeltaTo.exe") { WorkingDirectory = folder, UseShellExecute = false });
+        }
+
+        private static string FindWindow(string name)
+        {
+            string window = "";
+            for (int i = 0; i < 60 && window == ""; i++)
+            {
+                Thread.Sleep(500);
+                window = Run("xdotool", "search --name \"" + name + "\"").Split('\n')[0];
+            }
+            Run("xdotool", "windowfocus " + window);
+            return window;
+        }
+
+        // The cloud is down: the LoadingErrorWindow comes, counts the failed start, and its exit
+        // choice (key 3) ends the program.
+        [Fact]
+        public void StartWithoutTheCloudOffersTheErrorWindowAndExits()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "selta-start-" + Guid.NewGuid().ToString("N"));
+            Process program = StartCopy(folder, "main_title=SeltaTo\nbase_url=http://127.0.0.1:1\nrealhost=http://127.0.0.1:1\nskip_auto_reboot=configuration\n", null);
             try
             {
-                string window = "";
-                for (int i = 0; i < 60 && window == ""; i++)
-                {
-                    Thread.Sleep(500);
-                    window = Run("xdotool", "search --name \"Loading error\"").Split('\n')[0];
-                }
+                string window = FindWindow("Loading error");
                 Assert.NotEqual("", window);
-                Run("xdotool", "windowfocus " + window);
                 Run("xdotool", "type --window " + window + " 3");
                 Assert.True(program.WaitForExit(20000));
                 string database = Directory.GetFiles(Path.Combine(folder, "c:", "mydata"), "*.MDB").Single();
@@ -63,6 +75,29 @@ namespace Tests
                 db.init(Path.Combine(folder, "database", "POSERVER_TEMP.MDB"), database, false);
                 Assert.Equal("1", db.database_get_value("retry_count", "1"));
                 db.close();
+            }
+            finally
+            {
+                if (!program.HasExited) program.Kill();
+            }
+        }
+
+        // Two sessions in AppID.conf: the one chosen is remembered and names the database.
+        [Fact]
+        public void SessionChoiceIsRememberedAndNamesTheDatabase()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "selta-session-" + Guid.NewGuid().ToString("N"));
+            Process program = StartCopy(folder, null, "first\nsecond\n");
+            try
+            {
+                string window = FindWindow("Select session");
+                Assert.NotEqual("", window);
+                Run("xdotool", "key --window " + window + " Down Return");
+                string databases = Path.Combine(folder, "c:", "mydata");
+                for (int i = 0; i < 60 && !(Directory.Exists(databases) && Directory.GetFiles(databases, "*.MDB").Length > 0); i++) Thread.Sleep(500);
+                Assert.Equal("1", WinTool.WinLibrary.registryRead("cfg_select"));
+                string expected = WinTool.WinLibrary.getMD5(WinTool.WinLibrary.getMD5("1") + WinTool.WinLibrary.registryRead("cpuid") + "xxxxeee4445");
+                Assert.Equal(expected + ".MDB", Path.GetFileName(Directory.GetFiles(databases, "*.MDB").Single()));
             }
             finally
             {
