@@ -7,49 +7,30 @@
 using System;
 using System.Net;
 using System.Text;
-using System.Threading;
 
 namespace StandInServers
 {
-    public class Cloud
+    public class Cloud : Listener
     {
-        private readonly HttpListener myListener = new HttpListener();
         private readonly string myRoot;
 
-        public Cloud(int port)
+        public Cloud(int port) : base("http://127.0.0.1:" + port + "/")
         {
             myRoot = "http://127.0.0.1:" + port;
-            myListener.Prefixes.Add(myRoot + "/");
         }
 
-        public void Start()
+        protected override void Answer(HttpListenerContext context)
         {
-            myListener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
+            string contentType = "text/plain";
+            string reply = Reply(context.Request, ref contentType);
+            byte[] data = Encoding.UTF8.GetBytes(reply);
+            context.Response.ContentType = contentType;
+            context.Response.ContentLength64 = data.Length;
+            context.Response.OutputStream.Write(data, 0, data.Length);
+            context.Response.Close();
         }
 
-        public void Stop()
-        {
-            myListener.Close();
-        }
-
-        private void Serve()
-        {
-            while (myListener.IsListening)
-            {
-                HttpListenerContext context;
-                try { context = myListener.GetContext(); } catch (Exception) { return; }
-                string contentType = "text/plain";
-                string reply = Answer(context.Request, ref contentType);
-                byte[] data = Encoding.UTF8.GetBytes(reply);
-                context.Response.ContentType = contentType;
-                context.Response.ContentLength64 = data.Length;
-                context.Response.OutputStream.Write(data, 0, data.Length);
-                context.Response.Close();
-            }
-        }
-
-        private string Answer(HttpListenerRequest request, ref string contentType)
+        private string Reply(HttpListenerRequest request, ref string contentType)
         {
             string path = request.Url.AbsolutePath;
             string device = request.QueryString["c"] ?? "";

@@ -11,12 +11,11 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
-using System.Threading;
 using System.Xml.Linq;
 
 namespace StandInServers
 {
-    public class Gateway
+    public class Gateway : Listener
     {
         private const string SydeTorNs = "https://ws.sydetor.net/";
         private const string CloudGiftNs = "https://pos.giftservice.example/interface/giftcard.php";
@@ -29,7 +28,6 @@ namespace StandInServers
             public bool Voided;
         }
 
-        private readonly HttpListener myListener = new HttpListener();
         private readonly Dictionary<string, decimal> myBalances = new Dictionary<string, decimal>();
         private readonly Dictionary<string, decimal> myPoints = new Dictionary<string, decimal>();
         private readonly Dictionary<string, Dictionary<string, string>> myRegistrations = new Dictionary<string, Dictionary<string, string>>();
@@ -37,52 +35,35 @@ namespace StandInServers
         private int myCounter;
         private int mySettledUpTo;
 
-        public Gateway(int port)
+        public Gateway(int port) : base("http://127.0.0.1:" + port + "/")
         {
-            myListener.Prefixes.Add("http://127.0.0.1:" + port + "/");
         }
 
-        public void Start()
+        protected override void Answer(HttpListenerContext context)
         {
-            myListener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
-        }
-
-        public void Stop()
-        {
-            myListener.Close();
-        }
-
-        private void Serve()
-        {
-            while (myListener.IsListening)
+            string reply;
+            try
             {
-                HttpListenerContext context;
-                try { context = myListener.GetContext(); } catch (Exception) { return; }
-                string reply;
-                try
-                {
-                    XElement operation = XDocument.Load(context.Request.InputStream).Descendants(Soap + "Body").Elements().First();
-                    Dictionary<string, string> fields = new Dictionary<string, string>();
-                    fields["@member"] = operation.Elements().Select(e => e.Name.NamespaceName).FirstOrDefault() ?? "";
-                    foreach (XElement e in operation.Descendants().Where(d => !d.HasElements))
-                        if (!fields.ContainsKey(e.Name.LocalName)) fields[e.Name.LocalName] = e.Value;
-                    XElement answer;
-                    lock (this) answer = Answer(operation.Name, fields);
-                    reply = new XDocument(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", answer))).ToString();
-                    context.Response.StatusCode = 200;
-                }
-                catch (Exception e)
-                {
-                    reply = new XElement(Soap + "Envelope", new XElement(Soap + "Body", new XElement(Soap + "Fault",
-                        new XElement("faultcode", "soap:Server"), new XElement("faultstring", e.Message)))).ToString();
-                    context.Response.StatusCode = 500;
-                }
-                byte[] data = Encoding.UTF8.GetBytes(reply);
-                context.Response.ContentType = "text/xml; charset=utf-8";
-                context.Response.OutputStream.Write(data, 0, data.Length);
-                context.Response.Close();
+                XElement operation = XDocument.Load(context.Request.InputStream).Descendants(Soap + "Body").Elements().First();
+                Dictionary<string, string> fields = new Dictionary<string, string>();
+                fields["@member"] = operation.Elements().Select(e => e.Name.NamespaceName).FirstOrDefault() ?? "";
+                foreach (XElement e in operation.Descendants().Where(d => !d.HasElements))
+                    if (!fields.ContainsKey(e.Name.LocalName)) fields[e.Name.LocalName] = e.Value;
+                XElement answer;
+                lock (this) answer = Answer(operation.Name, fields);
+                reply = new XDocument(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", answer))).ToString();
+                context.Response.StatusCode = 200;
             }
+            catch (Exception e)
+            {
+                reply = new XElement(Soap + "Envelope", new XElement(Soap + "Body", new XElement(Soap + "Fault",
+                    new XElement("faultcode", "soap:Server"), new XElement("faultstring", e.Message)))).ToString();
+                context.Response.StatusCode = 500;
+            }
+            byte[] data = Encoding.UTF8.GetBytes(reply);
+            context.Response.ContentType = "text/xml; charset=utf-8";
+            context.Response.OutputStream.Write(data, 0, data.Length);
+            context.Response.Close();
         }
 
         private static string Get(Dictionary<string, string> fields, params string[] names)

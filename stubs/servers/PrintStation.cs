@@ -5,51 +5,32 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Text;
-using System.Threading;
 
 namespace StandInServers
 {
-    public class PrintStation
+    public class PrintStation : Listener
     {
-        private readonly HttpListener myListener = new HttpListener();
         private readonly string myFile;
         public readonly List<byte[]> Received = new List<byte[]>();
         public string Reply = "roger";
 
-        public PrintStation(int port, string file)
+        public PrintStation(int port, string file) : base("http://127.0.0.1:" + port + "/AXPos/")
         {
             myFile = file;
-            myListener.Prefixes.Add("http://127.0.0.1:" + port + "/AXPos/");
         }
 
-        public void Start()
+        protected override void Answer(HttpListenerContext context)
         {
-            myListener.Start();
-            new Thread(Serve) { IsBackground = true }.Start();
-        }
-
-        public void Stop()
-        {
-            myListener.Close();
-        }
-
-        private void Serve()
-        {
-            while (myListener.IsListening)
+            MemoryStream body = new MemoryStream();
+            context.Request.InputStream.CopyTo(body);
+            byte[] reply = Encoding.ASCII.GetBytes(Reply);
+            if (Reply == "roger")
             {
-                HttpListenerContext context;
-                try { context = myListener.GetContext(); } catch (Exception) { return; }
-                MemoryStream body = new MemoryStream();
-                context.Request.InputStream.CopyTo(body);
-                byte[] reply = Encoding.ASCII.GetBytes(Reply);
-                if (Reply == "roger")
-                {
-                    lock (Received) Received.Add(body.ToArray());
-                    if (myFile != null) using (FileStream f = new FileStream(myFile, FileMode.Append)) f.Write(body.ToArray(), 0, (int)body.Length);
-                }
-                context.Response.OutputStream.Write(reply, 0, reply.Length);
-                context.Response.Close();
+                lock (Received) Received.Add(body.ToArray());
+                if (myFile != null) using (FileStream f = new FileStream(myFile, FileMode.Append)) f.Write(body.ToArray(), 0, (int)body.Length);
             }
+            context.Response.OutputStream.Write(reply, 0, reply.Length);
+            context.Response.Close();
         }
     }
 }
