@@ -133,6 +133,19 @@ namespace Tests
         }
 
         [Fact]
+        public void ScreenShowsHidesAndChecksItsDisplays()
+        {
+            fixture.External.showScreen();
+            Assert.True(fixture.Form.Visible);
+            Assert.Equal(System.Windows.Forms.Screen.AllScreens[1 % System.Windows.Forms.Screen.AllScreens.Length].Bounds.Width, fixture.Form.Width);
+            fixture.External.hideScreen();
+            Assert.False(fixture.Form.Visible);
+            fixture.External.showScreen();
+            fixture.External.checkScreen();
+            Assert.Equal(System.Windows.Forms.Screen.AllScreens.Length > 1, fixture.Form.Visible);
+        }
+
+        [Fact]
         public void OutputSignatureIsASmallOneBitGif()
         {
             Bitmap source = new Bitmap(600, 400);
