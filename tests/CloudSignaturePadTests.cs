@@ -69,9 +69,9 @@ namespace Tests
         [Fact]
         public void MessageServerConnectsOnlyASignatureClientAndQueuesItsLines()
         {
-            StreamReader reader, writer2Reader;
+            StreamReader reader, otherReader;
             StreamWriter writer, otherWriter;
-            using (TcpClient other = Connect("HELLO", out writer2Reader, out otherWriter))
+            using (TcpClient other = Connect("HELLO", out otherReader, out otherWriter))
             {
                 Thread.Sleep(1500);
                 Assert.False(fixture.External.getClientConnected());
@@ -124,7 +124,6 @@ namespace Tests
             Assert.Equal("", external.MemoryTable_getValue("missing"));
             external.registry_Write("PadTest", "value1");
             Assert.Equal("value1", external.registry_Read("PadTest"));
-            String file = Path.Combine(fixture.Folder, "PADID");
             Assert.Contains("PADID", external.getFileList(fixture.Folder));
             String content = Path.Combine(System.Windows.Forms.Application.StartupPath, "content.data");
             File.WriteAllText(content, Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("var x = 1;")));

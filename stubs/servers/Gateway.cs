@@ -49,8 +49,7 @@ namespace StandInServers
                 fields["@member"] = operation.Elements().Select(e => e.Name.NamespaceName).FirstOrDefault() ?? "";
                 foreach (XElement e in operation.Descendants().Where(d => !d.HasElements))
                     if (!fields.ContainsKey(e.Name.LocalName)) fields[e.Name.LocalName] = e.Value;
-                XElement answer;
-                lock (this) answer = Answer(operation.Name, fields);
+                XElement answer = Answer(operation.Name, fields);
                 reply = new XDocument(new XElement(Soap + "Envelope", new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(Soap + "Body", answer))).ToString();
                 context.Response.StatusCode = 200;
             }
