@@ -16,6 +16,7 @@ namespace Tests
         public MainForm Form;
         public WindowExternal External;
         public String Folder;
+        public bool HiddenAtStart;
 
         public SignaturePadFixture()
         {
@@ -26,6 +27,8 @@ namespace Tests
             File.WriteAllText("PADID", "LOCAL");
             Form = new MainForm();
             Form.Show();
+            System.Windows.Forms.Application.DoEvents();
+            HiddenAtStart = !Form.Visible;
             Environment.CurrentDirectory = previous;
             External = new WindowExternal(Form, null);
         }
@@ -134,6 +137,7 @@ namespace Tests
         [Fact]
         public void ScreenShowsHidesAndChecksItsDisplays()
         {
+            Assert.Equal(System.Windows.Forms.Screen.AllScreens.Length == 1, fixture.HiddenAtStart);
             fixture.External.showScreen();
             Assert.True(fixture.Form.Visible);
             Assert.Equal(System.Windows.Forms.Screen.AllScreens[1 % System.Windows.Forms.Screen.AllScreens.Length].Bounds.Width, fixture.Form.Width);
@@ -142,6 +146,31 @@ namespace Tests
             fixture.External.showScreen();
             fixture.External.checkScreen();
             Assert.Equal(System.Windows.Forms.Screen.AllScreens.Length > 1, fixture.Form.Visible);
+        }
+
+        [Fact]
+        public void SoundThatIsMissingIsSkippedAndOneThatIsThereIsPlayed()
+        {
+            String played = Path.Combine(fixture.Folder, "played.raw");
+            String config = Path.Combine(fixture.Folder, "asound.conf");
+            File.WriteAllText(config, "pcm.!default { type file; slave.pcm { type null }; file \"" + played + "\"; format \"raw\" }");
+            Environment.SetEnvironmentVariable("ALSA_CONFIG_PATH", config);
+            fixture.External.playSound("missing.wav");
+            String sound = Path.Combine(System.Windows.Forms.Application.StartupPath, "beep.wav");
+            using (BinaryWriter wav = new BinaryWriter(File.Create(sound)))
+            {
+                wav.Write(System.Text.Encoding.ASCII.GetBytes("RIFF"));
+                wav.Write(36 + 32000);
+                wav.Write(System.Text.Encoding.ASCII.GetBytes("WAVEfmt "));
+                wav.Write(16); wav.Write((short)1); wav.Write((short)1); wav.Write(8000); wav.Write(16000); wav.Write((short)2); wav.Write((short)16);
+                wav.Write(System.Text.Encoding.ASCII.GetBytes("data"));
+                wav.Write(32000);
+                wav.Write(new byte[32000]);
+            }
+            fixture.External.playSound("beep.wav");
+            for (int i = 0; i < 50 && !(File.Exists(played) && new FileInfo(played).Length > 0); i++) Thread.Sleep(100);
+            File.Delete(sound);
+            Assert.NotEqual(0, new FileInfo(played).Length);
         }
 
         [Fact]

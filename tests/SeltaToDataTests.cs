@@ -181,13 +181,17 @@ namespace Tests
             Assert.Contains("rv", got["data"]);
             Assert.Contains("data", JsonConvert.DeserializeObject<Dictionary<string, string>>(SeltaToFixture.Post(baseUrl + "managelocalprocess/localprinter", "{\"action\":\"printerlist\"}")).Keys);
             string file = Path.Combine(Folder(), "remote.txt");
-            SeltaToFixture.Post(baseUrl + "managelocalprocess/remotefileio", JsonConvert.SerializeObject(new Dictionary<string, string> { { "action", "write" }, { "file_name", file }, { "mod_param", "" }, { "file_content", "remote text" } }));
-            Assert.Equal("remote text", File.ReadAllText(file));
+            SeltaToFixture.Post(baseUrl + "managelocalprocess/remotefileio", JsonConvert.SerializeObject(new Dictionary<string, string> { { "action", "write" }, { "file_name", file }, { "mod_param", "" }, { "file_content", "café crème" } }));
+            Assert.Equal("café crème", JsonConvert.DeserializeObject<Dictionary<string, string>>(SeltaToFixture.Post(baseUrl + "managelocalprocess/remotefileio",
+                JsonConvert.SerializeObject(new Dictionary<string, string> { { "action", "read" }, { "file_name", file }, { "mod_param", "" }, { "file_content", "" } })))["data"]);
             Assert.Contains("Web app", SeltaToFixture.Post(baseUrl + "managelocalprocess/kizfileio", JsonConvert.SerializeObject(new Dictionary<string, string> {
                 { "command_type", "get" }, { "posted_data", "" }, { "posted_data_type", "" }, { "url", "http://127.0.0.1:8095/computrol/storeM1/index.html" } })));
             Assert.ThrowsAny<WebException>(() => SeltaToFixture.Post("http://127.0.0.1:7000/wrong/managelocalprocess/localprinter", "{\"action\":\"printerlist\"}"));
-            string forwarded = SeltaToFixture.Post(baseUrl + "process/orders", "x=1");
-            Assert.Equal("POST /computrol/process/orders pos_session_key=sessionkey POSSessionCode=sessioncode", forwarded);
+            for (int i = 0; i < 3; i++)
+            {
+                string forwarded = SeltaToFixture.Post(baseUrl + "process/orders", "x=1");
+                Assert.Equal("POST /computrol/process/orders pos_session_key=sessionkey POSSessionCode=sessioncode", forwarded);
+            }
         }
 
         [Fact]

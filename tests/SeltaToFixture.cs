@@ -39,9 +39,11 @@ namespace Tests
             request.ContentType = "application/json";
             using (Stream stream = request.GetRequestStream()) stream.Write(data, 0, data.Length);
             using (WebResponse response = request.GetResponse())
-            using (StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
+            using (MemoryStream answer = new MemoryStream())
             {
-                return reader.ReadToEnd();
+                // Mono's client reads on to the end; a browser stops at Content-Length.
+                response.GetResponseStream().CopyTo(answer);
+                return Encoding.UTF8.GetString(answer.ToArray(), 0, (int)Math.Min(response.ContentLength < 0 ? answer.Length : response.ContentLength, answer.Length));
             }
         }
 

@@ -61,7 +61,7 @@ namespace CloudSignaturePad
             //##
             if (myPadID == "LOCAL")
             {
-                checkScreen();
+                this.Shown += (s, a) => checkScreen();
             } else
             {
                 showScreen();

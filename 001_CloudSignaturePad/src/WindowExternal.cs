@@ -178,6 +178,7 @@ namespace CloudSignaturePad
             try
             {
                 System.Media.SoundPlayer myplayer = new System.Media.SoundPlayer(path);
+                myplayer.Load();
                 AsyncSoundPlayer asyncPlayer = new AsyncSoundPlayer(myplayer.Play);
                 asyncPlayer.BeginInvoke(null, null);
             }

@@ -200,7 +200,7 @@ namespace SeltaTo
 
                  p.outputLine("HTTP/1.1 200 OK");
                  p.outputLine("X-Powered-By: BetterDigitalPOS");
-                 p.outputLine("Content-length: " + resp_data.Length);
+                 p.outputLine("Content-length: " + Encoding.UTF8.GetByteCount(resp_data));
                  p.outputLine("Content-type: application/json");
                  p.outputLine("");
                  p.outputLine(resp_data);
@@ -271,6 +271,7 @@ namespace SeltaTo
             var sendB = memStream.ToArray();
             memStream.Close();
             memStream.Dispose();
+            response.Close();
 
             p.outputLine("HTTP/1.1 200 OK");
             p.outputLine("Content-Type: " + response.ContentType);

@@ -251,6 +251,7 @@ namespace SeltaTo
             try
             { 
                 System.Media.SoundPlayer player = new SoundPlayer(path);
+                player.Load();
                 AsyncSoundPlayer a_method = new AsyncSoundPlayer(player.Play);
                 a_method.BeginInvoke(null, null);
             }
