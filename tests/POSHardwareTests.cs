@@ -67,6 +67,19 @@ namespace Tests
             Assert.True(HasInk(next, new Rectangle(0, 495, 300, 10)));
         }
 
+        [Fact]
+        public void WindowsPrinterPrintsAndPreviewsOnTheDefaultPrinter()
+        {
+            WindowsPrinter printer = new WindowsPrinter();
+            printer.init();
+            printer.setDocumentName("Receipt");
+            printer.setPaperSize(300, 600);
+            printer.addCommand("cmd=text&text=" + Escape("THANK YOU 4711") + "&x=0&y=0&size=12");
+            printer.addCommand("cmd=line&ax=0&tx=290&ay=40&ty=40&thick=20");
+            Assert.Contains("THANK YOU 4711", Printing.PrintedText(() => printer.print(1)));
+            Assert.True(Printing.PreviewInk(printer.preview) > 50);
+        }
+
         // getTextWidth/getTextHeight measure on the printer's graphics, which Mono does not
         // implement (PrinterSettings.CreateMeasurementGraphics); MeasureText runs here.
         [Fact]

@@ -2,11 +2,10 @@ using System;
 using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
-using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Threading;
 using Newtonsoft.Json;
@@ -31,12 +30,11 @@ namespace Tests
             for (int i = 0; i < 100 && !done(); i++) Thread.Sleep(100);
         }
 
-        // Printer_commit_preview shows the pages of the form's print document. Mono prints nothing
-        // without an installed printer, so its page handler is run here page by page.
+        // Printing goes to the default printer, cups-pdf, whose PDF text is read back.
         [Fact]
         public void WindowsPrintingPagesFollowThePageBreaks()
         {
-            Assert.Equal(fixture.Form.Printer_getList(), External.print_get_printer_list());
+            Assert.Contains("PDF", External.print_get_printer_list().Split('|'));
             fixture.Form.Printer_begin();
             fixture.Form.Printer_set_paper("Receipt", 300, 500);
             fixture.Form.Printer_add("FONT", "Arial", "12", "bold");
@@ -45,19 +43,13 @@ namespace Tests
             fixture.Form.Printer_add("ADD", "page two", "10", "10");
             fixture.Form.Printer_add("PAGEBREAK", "", "0", "0");
             fixture.Form.Printer_add("ADD", "page three", "10", "10");
-            MethodInfo beginPrint = typeof(MainForm).GetMethod("myPrintDocument_BeginPrint", BindingFlags.NonPublic | BindingFlags.Instance);
-            MethodInfo printPage = typeof(MainForm).GetMethod("myPrintDocument_PrintPage", BindingFlags.NonPublic | BindingFlags.Instance);
-            beginPrint.Invoke(fixture.Form, new object[] { null, new PrintEventArgs() });
-            int pages = 0;
-            PrintPageEventArgs args;
-            do
-            {
-                Bitmap sheet = new Bitmap(300, 500);
-                args = new PrintPageEventArgs(Graphics.FromImage(sheet), new Rectangle(0, 0, 300, 500), new Rectangle(0, 0, 300, 500), new PageSettings());
-                printPage.Invoke(fixture.Form, new object[] { null, args });
-                pages++;
-            } while (args.HasMorePages && pages < 10);
-            Assert.Equal(3, pages);
+            string[] pages = Printing.PrintedText(fixture.Form.Printer_commit).Split(new char[] { '\f' }, StringSplitOptions.RemoveEmptyEntries);
+            Assert.Equal(new[] { "page one", "page two", "page three" }, pages.Select(p => p.Trim()).ToArray());
+            External.WindowsPrinter.init();
+            External.WindowsPrinter.setPaperSize(300, 200);
+            External.WindowsPrinter.addCommand("cmd=text&text=" + Uri.EscapeDataString("TABLE 9 PAID") + "&x=0&y=0&size=12");
+            Assert.Contains("TABLE 9 PAID", Printing.PrintedText(() => External.WindowsPrinter.print(1)));
+            Assert.True(Printing.PreviewInk(() => External.Template_print("<document><text x=\"10\" y=\"10\" size=\"40\">TEMPLATE</text></document>")) > 50);
             Assert.Contains("DejaVu Sans", External.os_getFontList());
         }
 
