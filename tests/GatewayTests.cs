@@ -57,6 +57,58 @@ namespace Tests
             Assert.Equal("10.00", activation.AuthorizationAmount);
             Assert.Equal("Activation", activation.TranCode);
         }
+
+        [Fact]
+        public void CardIsAdjustedCashedOutReplacedAndDeactivated()
+        {
+            Assert.Equal("DECLINED", client.Transaction_AdjustBalance("key", "T1", ProgramType.Gift, "7101", "5.00", "S1", "I1").AuthorizationStatus);
+            client.Transaction_ActivateCard("key", "T1", ProgramType.Gift, "7101", "50.00", "S1", "I1");
+            Assert.Equal("45.00", client.Transaction_AdjustBalance("key", "T1", ProgramType.Gift, "7101", "-5.00", "S1", "I1").AuthorizationBalance);
+            Assert.Equal("25.00", client.Transaction_CashOut("key", "T1", "7101", "20.00", "S1", "I1").AuthorizationBalance);
+            TransactionResponse replaced = client.Transaction_ReplaceCard("key", "T1", ProgramType.Gift, "7101", "7102", "S1", "I1");
+            Assert.Equal("7102", replaced.AccountNumber);
+            Assert.Equal("25.00", replaced.AuthorizationBalance);
+            Assert.Equal("DECLINED", client.Transaction_Sale("key", "T1", ProgramType.Gift, "7101", "1.00", "S1", "I1").AuthorizationStatus);
+            Assert.Equal("DECLINED", client.Transaction_ReplaceCard("key", "T1", ProgramType.Gift, "7101", "7103", "S1", "I1").AuthorizationStatus);
+            TransactionResponse cashOut = client.Transaction_CashOut("key", "T1", "7102", "100.00", "S1", "I1");
+            Assert.Equal("25.00", cashOut.AuthorizationAmount);
+            Assert.Equal("0.00", cashOut.AuthorizationBalance);
+            Assert.Equal("APPROVED", client.Transaction_DeactivateCard("key", "T1", ProgramType.Gift, "7102", "S1", "I1").AuthorizationStatus);
+            Assert.Equal("DECLINED", client.Transaction_CardBalance("key", "T1", ProgramType.Gift, "7102", "S1", "I1").AuthorizationStatus);
+        }
+
+        [Fact]
+        public void CreatedCardIsReachedByItsTiedNumberAndByTelephone()
+        {
+            TransactionResponse created = client.Transaction_CreateCard("key", "T1", ProgramType.Gift, "P1", "30.00", "S1", "I1");
+            string card = created.AccountNumber;
+            Assert.Equal("30.00", created.AuthorizationBalance);
+            Assert.Equal("APPROVED", client.Transaction_TieAlternateNo("key", "T1", ProgramType.Gift, card, "5551234", "S1", "I1").AuthorizationStatus);
+            Assert.Equal("27.00", client.Transaction_Sale("key", "T1", ProgramType.Gift, "5551234", "3.00", "S1", "I1").AuthorizationBalance);
+            Assert.Equal("22.00", client.Transaction_Cardless("key", "T1", "5551234", "5.00", "S1", "I1").AuthorizationBalance);
+            Assert.Equal("DECLINED", client.Transaction_Cardless("key", "T1", "5550000", "1.00", "S1", "I1").AuthorizationStatus);
+            Assert.Equal("20.00", client.Transaction_CardlessEx("key", "T1", card, "5559999", "2.00", "S1", "I1").AuthorizationBalance);
+            Assert.Equal("19.00", client.Transaction_Cardless("key", "T1", "5559999", "1.00", "S1", "I1").AuthorizationBalance);
+            TransactionResponse dinner = client.Transaction_RestaurantSale("key", "T1", ProgramType.Gift, card, "10.00", "2.00", "S1", "I1");
+            Assert.Equal("7.00", dinner.AuthorizationBalance);
+            Assert.Equal("DECLINED", client.Transaction_RestaurantSale("key", "T1", ProgramType.Gift, card, "7.00", "0.01", "S1", "I1").AuthorizationStatus);
+        }
+
+        [Fact]
+        public void GenericTotalsAndReportsFollowTheTerminal()
+        {
+            client.Transaction_Generic("M7", "L7-T1", ProgramType.Gift, TransactionCode.Activation, "7201", "40.00", "S1", "", "", "", "I1", "");
+            Assert.Equal("25.00", client.Transaction_Generic("M7", "L7-T1", ProgramType.Gift, TransactionCode.Sale, "7201", "15.00", "S1", "", "", "", "I1", "").AuthorizationBalance);
+            Assert.Equal("30.00", client.Transaction_Generic("M7", "L7-T2", ProgramType.Gift, TransactionCode.Adjust, "7201", "5.00", "S1", "", "", "", "I1", "").AuthorizationBalance);
+            Assert.Equal("55.00", client.Transaction_HostTotals("M7", "L7-T1", ProgramType.Gift, Total.CurrentDay, "S1", "I1").AuthorizationAmount);
+            Assert.Equal("0.00", client.Transaction_Generic("M7", "L7-T1", ProgramType.Gift, TransactionCode.Previous_Day_Totals, "", "", "S1", "", "", "", "I1", "").AuthorizationAmount);
+            Assert.Equal(2, client.Reporting_ByTID("M7", "L7-T1", "", "", ReportingProgramType.Any, ReportingTransactionCode.Any).Transactions.Length);
+            Assert.Equal(3, client.Reporting_ByLID("M7", "L7", "", "", ReportingProgramType.Any, ReportingTransactionCode.Any).Transactions.Length);
+            Assert.Equal(3, client.Reporting_ByMID("M7", "M7", "", "", ReportingProgramType.Any, ReportingTransactionCode.Any).Transactions.Length);
+            Assert.Empty(client.Reporting_ByLID("M7", "L8", "", "", ReportingProgramType.Any, ReportingTransactionCode.Any).Transactions ?? new TransactionResponse[0]);
+            client.Registration_SetEx("M7", "L7-T1", "7201", "Bo", "", "", "", "", "", "", "", "", "m1", "", "", "", "", "", "", "", "", "m10");
+            Assert.Equal("m10", client.Registration_Get("M7", "L7-T1", "7201").Misc10);
+        }
     }
 
     public class ElriNorTests
@@ -72,6 +124,7 @@ namespace Tests
             Assert.Equal("APPROVED", sale.ApprovalStatus);
             Assert.Equal("20.00", sale.Amount);
             Assert.EndsWith("1111", sale.AccountNumber);
+            Assert.Equal("VISA", sale.CardType);
             Assert.Equal("DECLINED", credit.SaleKeyed("m", "s", "k", "INV2", "20.00", "4111111111111112", "1230", "Ann", "", "", "", "false", "1", "").ApprovalStatus);
             Assert.Equal("APPROVED", credit.Void("m", "s", "k", sale.Token, "1", "").ApprovalStatus);
             Assert.Equal("DECLINED", credit.Void("m", "s", "k", sale.Token, "1", "").ApprovalStatus);
@@ -96,6 +149,9 @@ namespace Tests
         public void GiftCardValuePointsTransferAndSummary()
         {
             GiftcardSoapClient gift = new GiftcardSoapClient(new BasicHttpBinding(), TestGateway.Address());
+            int redemptions = int.Parse(gift.RetrieveTransactions("m", "s", "k", "").RedemptionsCount);
+            CreditSoapClient credit = new CreditSoapClient(new BasicHttpBinding(), TestGateway.Address());
+            Assert.Equal("MASTERCARD", credit.SaleKeyed("m", "s", "k", "INV9", "9.00", "5555555555554444", "1230", "Bo", "", "", "", "false", "1", "").CardType);
             Assert.Equal("APPROVED", gift.ActivateCardKeyed("m", "s", "k", "I1", "25.00", "8001", "").ApprovalStatus);
             Assert.Equal("35.00", gift.AddValueKeyed("m", "s", "k", "I1", "10.00", "8001", "").CardBalance);
             GiftResponse4 sale = gift.SaleKeyed("m", "s", "k", "I2", "15.00", "8001", "");
@@ -114,6 +170,7 @@ namespace Tests
             GiftSummary4 summary = gift.RetrieveTransactions("m", "s", "k", "");
             Assert.Equal("APPROVED", summary.ApprovalStatus);
             Assert.True(int.Parse(summary.ActivationsPurchaseCount) >= 2);
+            Assert.Equal(redemptions + 1, int.Parse(summary.RedemptionsCount));
         }
 
         [Fact]

@@ -3,7 +3,9 @@
 // its operation and fields, and answers the element the client expects, computed from the request.
 // Card balances and loyalty points are kept per card number; activate sets, add value adds, sale
 // and redeem take away and are declined past the balance, void gives back. Credit sales are
-// declined for a card number that fails the Luhn check.
+// declined for a card number that fails the Luhn check. Each entry keeps the request's TerminalID
+// and ClientKey: SydeTor's reports by merchant read the ClientKey as the merchant id, and a
+// terminal id of the form LOCATION-TERMINAL names its location (one without '-' is its own).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -23,15 +25,19 @@ namespace StandInServers
 
         private class Entry
         {
-            public string Card, Kind, Token, Auth, Invoice;
+            public string Card, Kind, Token, Auth, Invoice, Terminal, Client;
             public decimal Amount, BalanceDelta, PointsDelta;
-            public bool Voided;
+            public bool Voided, Credit;
+            public DateTime Date;
         }
 
         private readonly Dictionary<string, decimal> myBalances = new Dictionary<string, decimal>();
         private readonly Dictionary<string, decimal> myPoints = new Dictionary<string, decimal>();
         private readonly Dictionary<string, Dictionary<string, string>> myRegistrations = new Dictionary<string, Dictionary<string, string>>();
         private readonly List<Entry> myEntries = new List<Entry>();
+        private readonly HashSet<string> myDeactivated = new HashSet<string>();
+        private readonly Dictionary<string, string> myAlternates = new Dictionary<string, string>();
+        private string myTerminal = "", myClient = "";
         private int myCounter;
         private int mySettledUpTo;
 
@@ -112,7 +118,8 @@ namespace StandInServers
         {
             myCounter++;
             Entry entry = new Entry { Kind = kind, Card = card, Amount = amount, BalanceDelta = balanceDelta, PointsDelta = pointsDelta,
-                Token = "T" + myCounter.ToString("D6"), Auth = "A" + (100000 + myCounter * 7919 % 900000), Invoice = invoice };
+                Token = "T" + myCounter.ToString("D6"), Auth = "A" + (100000 + myCounter * 7919 % 900000), Invoice = invoice,
+                Terminal = myTerminal, Client = myClient, Date = DateTime.Now };
             if (balanceDelta != 0) myBalances[card] = Balance(card) + balanceDelta;
             if (pointsDelta != 0) myPoints[card] = (myPoints.ContainsKey(card) ? myPoints[card] : 0) + pointsDelta;
             myEntries.Add(entry);
@@ -137,6 +144,12 @@ namespace StandInServers
             return Record("Void", original.Card, original.Amount, -original.BalanceDelta, -original.PointsDelta, original.Invoice);
         }
 
+        // An activated card that has not been deactivated or replaced.
+        private bool Active(string card)
+        {
+            return myBalances.ContainsKey(card) && !myDeactivated.Contains(card);
+        }
+
         // The gift-card rules shared by the three libraries: null means declined.
         private Entry Gift(string op, string card, decimal amount, string invoice)
         {
@@ -146,13 +159,13 @@ namespace StandInServers
                     if (myBalances.ContainsKey(card)) return null;
                     return Record("Activation", card, amount, amount, 0, invoice);
                 case "add":
-                    if (!myBalances.ContainsKey(card)) return null;
+                    if (!Active(card)) return null;
                     return Record("AddValue", card, amount, amount, 0, invoice);
                 case "sale":
-                    if (!myBalances.ContainsKey(card) || amount > Balance(card)) return null;
+                    if (!Active(card) || amount > Balance(card)) return null;
                     return Record("Sale", card, amount, -amount, 0, invoice);
                 case "balance":
-                    if (!myBalances.ContainsKey(card)) return null;
+                    if (!Active(card)) return null;
                     return Record("Balance", card, 0, 0, 0, invoice);
             }
             return null;
@@ -162,6 +175,8 @@ namespace StandInServers
         {
             string ns = operation.NamespaceName;
             string op = operation.LocalName;
+            myTerminal = Get(fields, "TerminalID");
+            myClient = Get(fields, "ClientKey");
             if (ns == SydeTorNs) return SydeTor(op, fields);
             if (ns == CloudGiftNs) return CloudGift(op, fields);
             if (ns.Contains("/Credit")) return ElriNorCredit(ns, op, fields);
@@ -172,36 +187,107 @@ namespace StandInServers
         }
 
         // ---- SydeTor: XmlSerializer types in https://ws.sydetor.net/
+        // Transaction_Generic's TransactionType names the operation it does.
+        private static readonly Dictionary<string, string> GenericKinds = new Dictionary<string, string> {
+            { "Activation", "ActivateCard" }, { "AltActivation", "ActivateCard" }, { "Balance", "CardBalance" }, { "Deactivate", "DeactivateCard" },
+            { "Replace", "ReplaceCard" }, { "Restaurant_Sale", "RestaurantSale" }, { "Adjust", "AdjustBalance" },
+            { "Current_Day_Totals", "HostTotals" }, { "Previous_Day_Totals", "HostTotals" } };
+
+        private string Alternate(string number)
+        {
+            return myAlternates.ContainsKey(number) ? myAlternates[number] : number;
+        }
+
+        private static string Location(string terminal)
+        {
+            return terminal.Contains("-") ? terminal.Substring(0, terminal.LastIndexOf('-')) : terminal;
+        }
+
         private XElement SydeTor(string op, Dictionary<string, string> f)
         {
             XNamespace x = SydeTorNs;
-            string card = Get(f, "CardNumber");
+            string card = Alternate(Get(f, "CardNumber"));
             if (op.StartsWith("Registration_"))
             {
                 if (op != "Registration_Get") myRegistrations[card] = f;
                 Dictionary<string, string> r = myRegistrations.ContainsKey(card) ? myRegistrations[card] : new Dictionary<string, string> { { "CardNumber", card } };
-                string[] names = { "CardNumber", "Name", "Address1", "Address2", "City", "State", "Zip", "Telephone", "EmailAddress", "DateOfBirth", "Misc1", "Misc2", "Misc3", "Misc4", "Misc5" };
+                string[] names = { "CardNumber", "Name", "Address1", "Address2", "City", "State", "Zip", "Telephone", "EmailAddress", "DateOfBirth",
+                    "Misc1", "Misc2", "Misc3", "Misc4", "Misc5", "Misc6", "Misc7", "Misc8", "Misc9", "Misc10" };
                 return new XElement(x + (op + "Response"), new XElement(x + (op + "Result"), names.Select(n => new XElement(x + n, Get(r, n)))));
             }
             if (op.StartsWith("Reporting_"))
             {
                 string key = Get(f, "CardNumber", "TerminalID", "LocationID", "MerchantID");
-                IEnumerable<Entry> found = op == "Reporting_ByCard" ? myEntries.Where(e => e.Card == key) : myEntries;
+                Func<Entry, bool> asked = e => op == "Reporting_ByCard" ? e.Card == key : op == "Reporting_ByTID" ? e.Terminal == key
+                    : op == "Reporting_ByLID" ? e.Terminal != "" && Location(e.Terminal) == key : e.Client == key;
+                IEnumerable<Entry> found = key == "" ? new Entry[0] : myEntries.Where(asked);
                 return new XElement(x + (op + "Response"), new XElement(x + (op + "Result"), new XElement(x + "Transactions",
                     found.Select(e => SydeTorResult(x + "TransactionResponse", e, "APPROVED", "")))));
             }
-            decimal amount = Money(Get(f, "Amount"));
-            Entry entry = null;
             string kind = op.Replace("Transaction_", "");
-            if (kind == "ActivateCard") entry = Gift("activate", card, amount, "");
-            else if (kind == "AddValue") entry = Gift("add", card, amount, "");
-            else if (kind == "Sale" || kind == "RestaurantSale") entry = Gift("sale", card, amount, "");
-            else if (kind == "CardBalance") entry = Gift("balance", card, 0, "");
-            else if (kind == "Void") entry = Reverse(Find(Get(f, "RequestAuthCode")));
+            if (kind == "Generic")
+            {
+                string code = Get(f, "TransactionType");
+                if (code.EndsWith("_Totals")) f["TotalType"] = code.StartsWith("Current") ? "CurrentDay" : "PreviousDay";
+                kind = GenericKinds.ContainsKey(code) ? GenericKinds[code] : code;
+            }
+            decimal amount = Money(Get(f, "Amount"));
+            Entry entry = SydeTorTransaction(kind, card, amount, f);
             XElement result = entry == null
                 ? SydeTorResult(x + (op + "Result"), new Entry { Card = card, Amount = amount, Kind = kind }, "DECLINED", "Declined")
                 : SydeTorResult(x + (op + "Result"), entry, "APPROVED", "Approved");
             return new XElement(x + (op + "Response"), result);
+        }
+
+        // What each SydeTor transaction does to the cards: null means declined.
+        private Entry SydeTorTransaction(string kind, string card, decimal amount, Dictionary<string, string> f)
+        {
+            switch (kind)
+            {
+                case "ActivateCard": return Gift("activate", card, amount, "");
+                case "AddValue": return Gift("add", card, amount, "");
+                case "Sale": return Gift("sale", card, amount, "");
+                case "RestaurantSale": return Gift("sale", card, amount + Money(Get(f, "TipAmount")), "");
+                case "CardBalance": return Gift("balance", card, 0, "");
+                case "Void": return Reverse(Find(Get(f, "RequestAuthCode")));
+                case "DeactivateCard":
+                    if (!Active(card)) return null;
+                    myDeactivated.Add(card);
+                    return Record("Deactivate", card, 0, 0, 0, "");
+                case "CashOut":
+                    if (!Active(card)) return null;
+                    decimal paid = Math.Min(amount, Balance(card));
+                    return Record("CashOut", card, paid, -paid, 0, "");
+                case "AdjustBalance":
+                    return Active(card) ? Record("Adjust", card, amount, amount, 0, "") : null;
+                case "ReplaceCard":
+                    string old = Alternate(Get(f, "OldCard"));
+                    if (!Active(old) || card == "" || myBalances.ContainsKey(card)) return null;
+                    decimal moved = Balance(old);
+                    myDeactivated.Add(old);
+                    Record("Replace", old, moved, -moved, 0, "");
+                    myBalances[card] = 0;
+                    return Record("Replace", card, moved, moved, 0, "");
+                case "CreateCard":
+                    string created = "7777" + (myCounter + 1).ToString("D12");
+                    myBalances[created] = 0;
+                    return Record("CreateCard", created, amount, amount, 0, "");
+                case "TieAlternateNo":
+                    if (!Active(card) || Get(f, "PhoneMid") == "") return null;
+                    myAlternates[Get(f, "PhoneMid")] = card;
+                    return Record("TieAlternateNo", card, 0, 0, 0, "");
+                case "CardlessEx":
+                    if (!Active(card) || Get(f, "Telephone") == "") return null;
+                    myAlternates[Get(f, "Telephone")] = card;
+                    return Gift("sale", card, amount, "");
+                case "Cardless":
+                    return Gift("sale", Alternate(Get(f, "Telephone", "CardNumber")), amount, "");
+                case "HostTotals":
+                    DateTime day = DateTime.Today.AddDays(Get(f, "TotalType") == "PreviousDay" ? -1 : 0);
+                    decimal total = myEntries.Where(e => e.Terminal == myTerminal && e.Date.Date == day && !e.Voided && e.Kind != "Void").Sum(e => e.Amount);
+                    return new Entry { Kind = "HostTotals", Card = "", Amount = total };
+            }
+            return null;
         }
 
         private XElement SydeTorResult(XName name, Entry e, string status, string message)
@@ -286,15 +372,25 @@ namespace StandInServers
                     if (kind == "PostAuthorization") original.Voided = true;
                     entry = Record(kind == "RepeatSale" ? "Sale" : kind, original.Card, amount != 0 ? amount : original.Amount, 0, 0, invoice);
                 }
+                if (entry != null) entry.Credit = true;
                 r = new Dictionary<string, string> {
                     { "ApprovalStatus", entry == null ? "DECLINED" : "APPROVED" }, { "AuthorizationCode", entry == null ? "" : entry.Auth },
                     { "Token", entry == null ? "" : entry.Token }, { "Amount", Text(entry == null ? amount : entry.Amount) },
-                    { "AccountNumber", Mask(entry == null ? card : entry.Card) }, { "CardHolder", Get(f, "cardholder") }, { "CardType", "VISA" },
+                    { "AccountNumber", Mask(entry == null ? card : entry.Card) }, { "CardHolder", Get(f, "cardholder") }, { "CardType", Brand(entry == null ? card : entry.Card) },
                     { "EntryMode", Get(f, "trackData") != "" ? "SWIPE" : "MANUAL" }, { "ErrorMessage", entry == null ? "DECLINED" : "" },
                     { "InvoiceNumber", invoice }, { "TransactionDate", DateTime.Now.ToString("s") }, { "TransactionType", entry == null ? kind : entry.Kind },
                     { "AvsResponse", "" }, { "CvResponse", "" }, { "ExtraData", "" } };
             }
             return new XElement(x + (op + "Response"), Contract(x, op + "Result", r));
+        }
+
+        private static string Brand(string card)
+        {
+            if (card.StartsWith("4")) return "VISA";
+            if (card.StartsWith("34") || card.StartsWith("37")) return "AMEX";
+            if (new[] { "51", "52", "53", "54", "55", "2" }.Any(card.StartsWith)) return "MASTERCARD";
+            if (card.StartsWith("6")) return "DISCOVER";
+            return "OTHER";
         }
 
         private static string Mask(string card)
@@ -315,7 +411,7 @@ namespace StandInServers
                 foreach (var group in new[] { new[] { "Activation", "ActivationsPurchase" }, new[] { "AddValue", "AddValues" }, new[] { "Sale", "Redemptions" },
                     new[] { "AddPoints", "AddPoints" }, new[] { "RedeemPoints", "Points" }, new[] { "Void", "Voids" }, new[] { "TransferBalance", "BalanceTransfer" }, new[] { "ApplyTip", "Tips" } })
                 {
-                    List<Entry> list = myEntries.Where(e => e.Kind == group[0]).ToList();
+                    List<Entry> list = myEntries.Where(e => !e.Credit && e.Kind == group[0]).ToList();
                     s[group[1] + "Count"] = list.Count.ToString();
                     s[group[1] + "Total"] = Text(list.Sum(e => e.Amount));
                 }

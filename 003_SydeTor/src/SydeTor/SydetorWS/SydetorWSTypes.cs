@@ -91,6 +91,21 @@ namespace SydeTor.SydetorWS
 		
 		[System.Xml.Serialization.XmlElementAttribute(Order=14)]
 		public string Misc5 { get; set; }
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=15)]
+		public string Misc6 { get; set; }
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=16)]
+		public string Misc7 { get; set; }
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=17)]
+		public string Misc8 { get; set; }
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=18)]
+		public string Misc9 { get; set; }
+		
+		[System.Xml.Serialization.XmlElementAttribute(Order=19)]
+		public string Misc10 { get; set; }
 	}
 	
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]
