@@ -179,7 +179,7 @@ namespace Tests
                 JsonConvert.SerializeObject(new Dictionary<string, string> { { "command_type", "get" }, { "query", "SELECT adata FROM data WHERE type = 'remote'" } })));
             Assert.Equal("success", got["status"]);
             Assert.Contains("rv", got["data"]);
-            Assert.Contains("data", JsonConvert.DeserializeObject<Dictionary<string, string>>(SeltaToFixture.Post(baseUrl + "managelocalprocess/localprinter", "{\"action\":\"printerlist\"}")).Keys);
+            Assert.Contains("PDF", JsonConvert.DeserializeObject<Dictionary<string, string>>(SeltaToFixture.Post(baseUrl + "managelocalprocess/localprinter", "{\"action\":\"printerlist\"}"))["data"].Split('|'));
             string file = Path.Combine(Folder(), "remote.txt");
             SeltaToFixture.Post(baseUrl + "managelocalprocess/remotefileio", JsonConvert.SerializeObject(new Dictionary<string, string> { { "action", "write" }, { "file_name", file }, { "mod_param", "" }, { "file_content", "café crème" } }));
             Assert.Equal("café crème", JsonConvert.DeserializeObject<Dictionary<string, string>>(SeltaToFixture.Post(baseUrl + "managelocalprocess/remotefileio",
