@@ -218,9 +218,9 @@ namespace StandInServers
             if (op.StartsWith("Reporting_"))
             {
                 string key = Get(f, "CardNumber", "TerminalID", "LocationID", "MerchantID");
-                Func<Entry, bool> asked = e => op == "Reporting_ByCard" ? e.Card == key : op == "Reporting_ByTID" ? e.Terminal == key
-                    : op == "Reporting_ByLID" ? e.Terminal != "" && Location(e.Terminal) == key : e.Client == key;
-                IEnumerable<Entry> found = key == "" ? new Entry[0] : myEntries.Where(asked);
+                Func<Entry, string> id = op == "Reporting_ByCard" ? e => e.Card : op == "Reporting_ByTID" ? e => e.Terminal
+                    : op == "Reporting_ByLID" ? (Func<Entry, string>)(e => Location(e.Terminal)) : e => e.Client;
+                IEnumerable<Entry> found = key == "" ? new Entry[0] : myEntries.Where(e => id(e) == key);
                 return new XElement(x + (op + "Response"), new XElement(x + (op + "Result"), new XElement(x + "Transactions",
                     found.Select(e => SydeTorResult(x + "TransactionResponse", e, "APPROVED", "")))));
             }
