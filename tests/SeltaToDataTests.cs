@@ -64,6 +64,8 @@ namespace Tests
             Assert.False(External.database_query("INSERT INTO nowhere VALUES (1)"));
             Assert.Equal("", External.database_get_data_sql("SELECT * FROM nowhere"));
             Assert.Equal("", External.database_get_data_list("item", 0, "", "", "nocolumn", 0, 0));
+            // The restore script can't run here (no wscript.exe), and the reset says so.
+            Assert.False(External.database_reset_data());
         }
 
         [Fact]
@@ -105,6 +107,27 @@ namespace Tests
             Assert.True(External.StorageFolder_deleteFile(file));
             Assert.True(External.StorageFolder_deleteAllFiles(Path.Combine(folder, "sub")));
             Assert.Empty(Directory.GetFiles(Path.Combine(folder, "sub")));
+
+            // The worker's storage folder: a file written again stays encrypted, and a key kept
+            // with an empty value reads back empty.
+            StorageFolder storage = External.POSStorageFolder;
+            string kept = Path.Combine(folder, "kept.txt");
+            storage.setUseEncryption(true);
+            try
+            {
+                Assert.True(storage.putFileContents(kept, "first"));
+                Assert.True(storage.putFileContents(kept, "second"));
+                Assert.Equal("second", storage.decrypt(File.ReadAllText(kept)));
+            }
+            finally
+            {
+                storage.setUseEncryption(false);
+            }
+            string objects = Path.Combine(folder, "objects.txt");
+            Assert.True(storage.updateFileObject(objects, "name", "Ann"));
+            Assert.True(storage.updateFileObject(objects, "note", ""));
+            Assert.Equal("", storage.getFileObject(objects, "note"));
+            Assert.Equal("Ann", storage.getFileObject(objects, "name"));
         }
 
         private string WaitForValue(string type, string key, Func<string, bool> done)
@@ -148,6 +171,31 @@ namespace Tests
             string rows = SeltaToFixture.Post(url, JsonConvert.SerializeObject(new Dictionary<string, string> { { "method", "database" }, { "query_type", "select" }, { "sql", "SELECT adata FROM data WHERE type = 'language'" } }));
             Assert.Contains("code-storeM1", rows);
             Assert.Equal("", SeltaToFixture.Post(url, JsonConvert.SerializeObject(new Dictionary<string, string> { { "method", "unknown" } })));
+
+            // A fetch that fails says so; a file list without a pattern takes the default one.
+            Assert.Equal("error", JsonConvert.DeserializeObject<Dictionary<string, string>>(SeltaToFixture.Post(url,
+                JsonConvert.SerializeObject(new Dictionary<string, string> { { "method", "storage_fetch_file_contents" } })))["status"]);
+            Assert.Equal("[]", JsonConvert.DeserializeObject<Dictionary<string, string>>(SeltaToFixture.Post(url,
+                JsonConvert.SerializeObject(new Dictionary<string, string> { { "method", "storage_fetch_file_list" }, { "path", Path.GetDirectoryName(file) } })))["content"]);
+
+            // Only the web app's own pages may post from a browser.
+            string put = JsonConvert.SerializeObject(new Dictionary<string, string> { { "method", "storage_put_file_contents" }, { "file", file }, { "content", "x" } });
+            WebException refused = Assert.Throws<WebException>(() => PostFrom("http://other.example", url, put));
+            Assert.Equal(HttpStatusCode.Forbidden, ((HttpWebResponse)refused.Response).StatusCode);
+            Assert.False(File.Exists(file));
+            PostFrom("http://127.0.0.1:" + fixture.Form.myProxyServer.getPortNumber(), url, put);
+            Assert.True(File.Exists(file));
+        }
+
+        private static void PostFrom(string origin, string url, string body)
+        {
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+            request.Method = "POST";
+            request.KeepAlive = false;
+            request.Headers["Origin"] = origin;
+            byte[] data = System.Text.Encoding.UTF8.GetBytes(body);
+            using (Stream stream = request.GetRequestStream()) stream.Write(data, 0, data.Length);
+            request.GetResponse().Close();
         }
 
         [Fact]
@@ -165,6 +213,16 @@ namespace Tests
             }
             Assert.Contains("key-storeM1", External.worker_process("database", "query_type=select&sql=" + Uri.EscapeDataString("SELECT adata FROM data WHERE type = 'modelTime'")));
             Assert.Equal("", External.worker_process("nothing", ""));
+
+            // Requests sent and finished at the same time each get their own answer.
+            string[] ids = new string[200];
+            System.Threading.Tasks.Parallel.For(0, ids.Length, i => ids[i] = External.worker_sendRequest("request_type=database&query_type=select&sql=" + Uri.EscapeDataString("SELECT 'n" + i + "' AS adata")));
+            Assert.Equal(ids.Length, ids.Distinct().Count());
+            for (int i = 0; i < ids.Length; i++)
+            {
+                for (int j = 0; j < 50 && !External.worker_isCompleted(ids[i]); j++) Thread.Sleep(100);
+                Assert.Contains("\"n" + i + "\"", External.worker_getResponse(ids[i]));
+            }
         }
 
         [Fact]
@@ -192,6 +250,12 @@ namespace Tests
                 string forwarded = SeltaToFixture.Post(baseUrl + "process/orders", "x=1");
                 Assert.Equal("POST /computrol/process/orders pos_session_key=sessionkey POSSessionCode=sessioncode", forwarded);
             }
+            Assert.StartsWith("POST /computrol/process/OrderList ", SeltaToFixture.Post(baseUrl + "process/OrderList", "x=1"));
+            // The optional fields may be left out.
+            Assert.Equal("True", JsonConvert.DeserializeObject<Dictionary<string, string>>(SeltaToFixture.Post(baseUrl + "managelocalprocess/remotefileio",
+                JsonConvert.SerializeObject(new Dictionary<string, string> { { "action", "exists" }, { "file_name", file } })))["data"]);
+            Assert.Equal("error", JsonConvert.DeserializeObject<Dictionary<string, string>>(SeltaToFixture.Post(baseUrl + "managelocalprocess/remotefileio",
+                JsonConvert.SerializeObject(new Dictionary<string, string> { { "action", "read" }, { "file_name", file + ".missing" } })))["status"]);
         }
 
         [Fact]
@@ -211,6 +275,32 @@ namespace Tests
             External.dataload_process();
             Assert.Equal(-1, External.getNetworkStatus());
             Assert.DoesNotContain("127.0.0.1", fixture.Form.NetworkIPInternal);
+
+            // The first IP services fail; a later one answers with the bare address.
+            NetworkCheckThread check = fixture.Form.myNetworkCheckThread;
+            string kept = check.IPCheckHostList[2];
+            using (HttpListener service = new HttpListener())
+            {
+                service.Prefixes.Add("http://127.0.0.1:18097/");
+                service.Start();
+                service.BeginGetContext(result =>
+                {
+                    HttpListenerResponse response = service.EndGetContext(result).Response;
+                    byte[] address = System.Text.Encoding.ASCII.GetBytes("203.0.113.7\n");
+                    response.OutputStream.Write(address, 0, address.Length);
+                    response.Close();
+                }, null);
+                check.IPCheckHostList[2] = "http://127.0.0.1:18097/";
+                try
+                {
+                    check.process();
+                }
+                finally
+                {
+                    check.IPCheckHostList[2] = kept;
+                }
+            }
+            Assert.Equal("203.0.113.7", fixture.Form.NetworkIP);
         }
     }
 }

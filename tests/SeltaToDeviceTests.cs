@@ -122,6 +122,8 @@ namespace Tests
             Assert.Equal("ridge-data-1", data);
             Assert.True(External.FingerPrinter_verify(data, "ridge-data-1"));
             Assert.False(External.FingerPrinter_verify(data, "ridge-data-2"));
+            // The print frame's bridge has not used the reader before.
+            Assert.True(fixture.Form.print_external.FingerPrinter_verify(data, "ridge-data-1"));
             External.FingerPrinter_reset();
             Assert.False(External.FingerPrint_checkStatus());
             File.Delete(HardwareFingerPrint.Manager.CapturePath);
@@ -165,6 +167,10 @@ namespace Tests
             WaitFor(() => External.registry_Read("HostIP") == "127.0.0.1");
             Assert.Equal("127.0.0.1", External.registry_Read("HostIP"));
             pad.Stop();
+            fixture.Form.mySignaturePadThread.Stop();
+            // The local pad starts no search, and stops all the same.
+            External.SignaturePad_Init("cloud", "mypineapple", "", 15502);
+            fixture.Form.mySignaturePadThread.Stop();
         }
 
         [Fact]

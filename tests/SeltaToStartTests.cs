@@ -75,6 +75,24 @@ namespace Tests
                 db.init(Path.Combine(folder, "database", "POSERVER_TEMP.MDB"), database, false);
                 Assert.Equal("1", db.database_get_value("retry_count", "1"));
                 db.close();
+
+                // Started again, the offline choice (key 2) starts without any stored web app,
+                // and its worker server answers.
+                program = Process.Start(new ProcessStartInfo("mono", "SeltaTo.exe") { WorkingDirectory = folder, UseShellExecute = false });
+                window = FindWindow("Loading error");
+                Run("xdotool", "type --window " + window + " 2");
+                string answer = "";
+                for (int i = 0; i < 60 && answer == ""; i++)
+                {
+                    Thread.Sleep(500);
+                    foreach (int port in new[] { 5001, 5002 })
+                    {
+                        try { answer = SeltaToFixture.Post("http://127.0.0.1:" + port + "/worker/", "{\"method\":\"storage_check_exists\",\"file\":\"" + database + "\"}"); }
+                        catch (WebException) { }
+                        if (answer != "") break;
+                    }
+                }
+                Assert.Contains("True", answer);
             }
             finally
             {

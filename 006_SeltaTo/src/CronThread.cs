@@ -16,18 +16,19 @@ public class CronThread {
 		myThread.Abort();
 	}
 	public void Start() {
+		RunState = true;
 		myThread = new Thread(CronThreadStart);
 		myThread.Start();
 	}
 	public void CronThreadStart() {
 		while (true) {
-                process();
+                if (RunState) process();
                 Thread.Sleep(60000);
 		}
 	}
 	bool processWeatherDataV2 (string location) {
            	string json = WinTool.WinLibrary.wget(@"https://query.yahooapis.com/v1/public/yql?q=select%20*%20from%20weather.forecast%20where%20woeid%3D%20"+location+@"&format=json");
-		if ((json!="")&&(json.IndexOf("503 Service Temporarily Unavailable")==-1)&&(json.IndexOf("<language")>0)) {
+		if ((json!="")&&(json.IndexOf("503 Service Temporarily Unavailable")==-1)&&(json.IndexOf("\"language\"")>0)) {
 				myform.myDBManager.database_set_value("weather_data","text",json);
  				return true;
 		}
@@ -54,7 +55,7 @@ public class CronThread {
 			string ZipCode = myform.myDBManager.database_get_value("frame_tbl_business","biz_zip");
 			string CountryCode = myform.myDBManager.database_get_value("frame_tbl_country","country_code");
 			string Woeid = myform.myDBManager.database_get_value("frame_tbl_country","country_default_woeid");
-			processWeatherDataV2(ZipCode+@" "+CountryCode+@" "+Woeid);
+			processWeatherDataV2(Woeid);
 		}
 	}
 }

@@ -442,13 +442,16 @@ namespace SeltaTo
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void process(bool showProgress)
 		{
-			// inProgress stops a manual sync and the timed sync from overlapping. The check and
-			// the set are not atomic, so two calls at the same moment can both get through.
-			if (this.inProgress)
+			// inProgress stops a manual sync and the timed sync from overlapping; the check and
+			// the set are made under one lock.
+			lock (this)
 			{
-				return;
+				if (this.inProgress)
+				{
+					return;
+				}
+				this.inProgress = true;
 			}
-			this.inProgress = true;
 			DataThread_ProgressForm dataThreadProgressForm = null;
 			this.ProcessCount = 0;
 			string networkIPInternal = this.myform.NetworkIPInternal;
@@ -463,8 +466,8 @@ namespace SeltaTo
 			}
 			string str1 = string.Concat(new string[] { this.myform.ProgramURLBase, StringResources.Lookup.GetString(8762), this.myform.ProgramKey, StringResources.Lookup.GetString(8824), this.myform.ProgramCode, StringResources.Lookup.GetString(8840), str, StringResources.Lookup.GetString(8864), networkIP, StringResources.Lookup.GetString(8894), networkIPInternal });
 			// A stored sync value of zero, or none at all, means a full reload. Common data is
-			// cleared and indexes are dropped before the download, then rebuilt only if the whole
-			// stream is read without an exception.
+			// cleared and indexes are dropped before the download, then rebuilt once the stream
+			// ends or fails.
 			if (num == 0)
 			{
 				this.myform.myDBManager.database_reset_commmon();
@@ -547,6 +550,14 @@ namespace SeltaTo
 			catch (Exception exception2)
 			{
 				Console.WriteLine(string.Concat(StringResources.Lookup.GetString(8972), exception2.ToString(), stringBuilder.ToString()));
+				if (this.strm != null)
+				{
+					this.strm.Close();
+				}
+				if (num == 0)
+				{
+					this.myform.myDBManager.createIndexes();
+				}
 				this.inProgress = false;
 			}
 			if (dataThreadProgressForm != null)

@@ -244,10 +244,10 @@ namespace SeltaTo
 				
 				System.IO.File.Delete(@"c:\mydata\action_init_data");
 
-				string[] BackupModelStr = {"@c:\\mydata\\backup\\",myDBName,"_",myDBName,"_",System.DateTime.Now.ToString("yyyyMMddhhmmss")};
+				string[] BackupModelStr = {"@c:\\mydata\\backup\\",myDBName,"_",myDBName,"_",System.DateTime.Now.ToString("yyyyMMddHHmmss")};
 				WinLibrary.ShellWait(string.Concat(BackupModelStr));
 				
-				WinLibrary.ShellWait(@"%COMSPEC% /C " + Application.StartupPath + @"\backupdb.bat " + myDBName + ".MDB " + myDBName + "_" + System.DateTime.Now.ToString("yyyyMMddhhmmss"));
+				WinLibrary.ShellWait(@"%COMSPEC% /C """ + Application.StartupPath + @"\backupdb.bat"" " + myDBName + ".MDB " + myDBName + "_" + System.DateTime.Now.ToString("yyyyMMddHHmmss"));
 				
 				System.Threading.Thread.Sleep(1000);
 				
@@ -273,9 +273,7 @@ namespace SeltaTo
 		public bool resetData()
 		{
 			WinLibrary.putFileContents( Application.StartupPath + @"\action_restore_default.txt","1");
-			WinLibrary.Execute("wscript.exe",""+ Application.StartupPath + @"\action_restore_default.vbs",true,false);
-			
-			return true;
+			return WinLibrary.Execute("wscript.exe","\""+ Application.StartupPath + @"\action_restore_default.vbs""",true,false);
 		}
 		
         public void saveRegistration(string id, string key)
@@ -378,8 +376,8 @@ namespace SeltaTo
 				}
 				System.Threading.Thread.Sleep(1000);
 				
-				EmployeeApp_ExternalDbKey = myDBManager.database_get_value("appId","1");
-				CloudKey = myDBManager.database_get_value("accessToken","1");
+				CloudKey = myDBManager.database_get_value("device_code","1");
+				EmployeeApp_ExternalDbKey = myDBManager.database_get_value("accessToken","1");
 			}
 			
 			if (check_conf_backup && EmployeeApp_ExternalDbKey == "") {
@@ -571,6 +569,7 @@ namespace SeltaTo
 			
 			sform.setLog("load webbrowser ...");
 			
+			if (ProgramURLBase == "") { Config_UseProxy = false; }
 			if (Config_UseProxy) {
 				
 				string target_host = ProgramURLBase + "/";
@@ -857,6 +856,8 @@ namespace SeltaTo
 					} else {
 						e.HasMorePages = false;
 					}
+					printFont.Dispose();
+					BlackBrush.Dispose();
 					return;
 				} else if (tmp[0] == "ADD") {
 					
@@ -881,6 +882,7 @@ namespace SeltaTo
 		        	} else if (FontStyleName == "UNDERLINE") {
 			        	fontStyle = FontStyle.Underline;
 		        	}
+		        	printFont.Dispose();
 		        	printFont = new Font(tmp[1],fontsize,fontStyle);
 				}
 			}
@@ -890,6 +892,8 @@ namespace SeltaTo
 					e.HasMorePages  = true;
 		        }
 	        }
+			printFont.Dispose();
+			BlackBrush.Dispose();
         }
 		
 		void myPrintDocument_BeginPrint(object sender, PrintEventArgs e)

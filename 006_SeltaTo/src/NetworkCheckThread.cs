@@ -44,6 +44,7 @@ namespace SeltaTo
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Start()
         {
+            RunState = true;
             myThread = new Thread(new ThreadStart(NetworkCheckThreadStart));
             myThread.Start();
         }
@@ -52,7 +53,7 @@ namespace SeltaTo
         {
             while (true)
             {
-                process();
+                if (RunState) process();
                 Thread.Sleep(60000);
             }
         }
@@ -114,13 +115,13 @@ namespace SeltaTo
                 try
                 {
                     string content = WinTool.WinLibrary.wget(host);
-                    if (content.IndexOf(':') > -1)
+                    if (content.Trim() != "")
                     {
 
                         string pattern = @"<(.|\n)*?>";
                         content = Regex.Replace(content, pattern, string.Empty);
                         var t_ip_array = content.Split(':');
-                        var t_ip = t_ip_array[1].Trim();
+                        var t_ip = t_ip_array[t_ip_array.Length - 1].Trim();
                         if (t_ip.Length > 6)
                         {
                             myform.NetworkIP = t_ip;

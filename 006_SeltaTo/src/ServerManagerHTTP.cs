@@ -89,8 +89,8 @@ namespace SeltaTo
                 else  if (data == "kizfileio")
                 {
                     string command_type = jsondata["command_type"];
-                    string posted_data = jsondata["posted_data"];
-                    string posted_data_type = jsondata["posted_data_type"];
+                    string posted_data = jsondata.ContainsKey("posted_data") ? jsondata["posted_data"] : null;
+                    string posted_data_type = jsondata.ContainsKey("posted_data_type") ? jsondata["posted_data_type"] : null;
                     string url = jsondata["url"];
 
                     resp["status"] = "success";
@@ -126,8 +126,8 @@ namespace SeltaTo
                     
                     string action = jsondata["action"];
                     string file_name = jsondata["file_name"];
-                    string mod_param = jsondata["mod_param"];
-                    string file_content = jsondata["file_content"];
+                    string mod_param = jsondata.ContainsKey("mod_param") ? jsondata["mod_param"] : null;
+                    string file_content = jsondata.ContainsKey("file_content") ? jsondata["file_content"] : null;
 
                     try
                     {
@@ -192,7 +192,8 @@ namespace SeltaTo
                     }
                     catch (Exception ex)
                     {
-
+                        resp["status"] = "error";
+                        resp["data"] = ex.Message;
                     }
                 }
 
@@ -208,12 +209,12 @@ namespace SeltaTo
             }
             else if (command == "proxyrequest")
             {
-                processDataFromProxy(p, BaseURL + "proxyrequest/" + data, inputData);
+                processDataFromProxy(p, BaseURL + "proxyrequest/" + uri_split[3], inputData);
                 return;
             }
             else if (command == "process" || command == "data" || command == "dbupdate" || command == "dbcontrol" || command == "dialog" || command == "common" || command == "test" || command == "tools")
             {
-                processDataFromProxy(p, BaseURL + command + "/" + data, inputData);
+                processDataFromProxy(p, BaseURL + command + "/" + uri_split[3], inputData);
                 return;
             }
         }
@@ -238,7 +239,7 @@ namespace SeltaTo
             if (request.Method == "POST")
             {
                 string postData = inputData.ReadToEnd();
-                var data = Encoding.ASCII.GetBytes(postData);
+                var data = Encoding.UTF8.GetBytes(postData);
 
                 request.ContentType = (string)p.httpHeaders["Content-Type"];
                 request.ContentLength = data.Length;

@@ -21,6 +21,7 @@ namespace SeltaTo {
 		Thread myWriteThread;
 		
 		Thread mySearchThread;
+		UdpClient mySearchClient;
 		
 		TcpClient myTCPClient;
 		StreamReader myReadStream;
@@ -48,8 +49,8 @@ namespace SeltaTo {
 			myDeviceType = DeviceType;
 			myPadID = PadID;
 			
-			myReadQueue = new Queue();
-			myWriteQueue = new Queue();
+			myReadQueue = Queue.Synchronized(new Queue());
+			myWriteQueue = Queue.Synchronized(new Queue());
 
 			if (myPadID == "mypineapple")
 			{
@@ -79,11 +80,14 @@ namespace SeltaTo {
 					signingServer.Kill();
 				}
 			}
-			else
+			else if (mySearchThread != null)
 			{
 				mySearchThread.Abort();
 			}
 			RunState = false;
+			if (mySearchClient != null) mySearchClient.Close();
+			TcpClient client = myTCPClient;
+			if (client != null) client.Close();
 			myReadStream = null;
 			myWriteStream = null;
 
@@ -220,7 +224,7 @@ namespace SeltaTo {
 			UdpClient udpClient = null;
 			try
 			{
-				udpClient = new UdpClient(4100);
+				mySearchClient = udpClient = new UdpClient(4100);
 			}
 			catch (Exception e)
 			{

@@ -137,7 +137,7 @@ namespace SeltaTo
 							var fs = new FileStream(path, FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
 							using (TextWriter tw = new StreamWriter(fs))
 							{
-								tw.Write(contents);
+								tw.Write(encrypt(contents));
 								tw.Close();
 							}
 						}
@@ -155,7 +155,7 @@ namespace SeltaTo
 				}
 				if (IOConfirm("putFileContextError", path))
 				{
-					return putFileContents(path, encrypt(contents));
+					return putFileContents(path, contents);
 				}
 				return false;
 			}
@@ -163,7 +163,7 @@ namespace SeltaTo
             {
 				if (IOConfirm("folderError", path))
 				{
-					return putFileContents(path, encrypt(contents));
+					return putFileContents(path, contents);
 				}
 				return false;
 			}
@@ -211,7 +211,7 @@ namespace SeltaTo
 						String[] ff = vobj.Split(KeyDelimiter);
 						if (ff[0] == key)
 						{
-							return decrypt(ff[1]);
+							return ff.Length > 1 ? decrypt(ff[1]) : "";
 						}
 					}
 				}

@@ -17,7 +17,7 @@ namespace SeltaTo
         public WebFetchThread(MainForm form)
         {
             myform = form;
-            myQueue = new Queue();
+            myQueue = Queue.Synchronized(new Queue());
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void setRunState(bool state)

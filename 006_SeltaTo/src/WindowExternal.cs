@@ -186,7 +186,7 @@ namespace SeltaTo
 
             var ofile = new OpenFileDialog();
 
-            ofile.InitialDirectory = Environment.SpecialFolder.Personal.ToString();
+            ofile.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             ofile.Filter = filter;
             ofile.FilterIndex = 1;
             ofile.AddExtension = true;
@@ -210,7 +210,7 @@ namespace SeltaTo
 
             var sfile = new SaveFileDialog();
 
-            sfile.InitialDirectory = Environment.SpecialFolder.Personal.ToString();
+            sfile.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             sfile.Filter = filter;
             sfile.FilterIndex = 1;
             sfile.AddExtension = true;
@@ -228,7 +228,7 @@ namespace SeltaTo
         {
             var sfile = new SaveFileDialog();
 
-            sfile.InitialDirectory = Environment.SpecialFolder.Personal.ToString();
+            sfile.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
             sfile.Filter = StringResources.Lookup.Get(9330);
             sfile.FilterIndex = 1;
             sfile.AddExtension = true;
@@ -490,7 +490,8 @@ namespace SeltaTo
             var imageBytes = Convert.FromBase64String(base64String);
             var ms1 = new System.IO.MemoryStream(imageBytes, 0, imageBytes.Length);
             ms1.Write(imageBytes, 0, imageBytes.Length);
-            Bitmap img1 = ImageTool.scaleImage(new Bitmap(ms1, true), 300, 100); //size changed to 300x100
+            Bitmap source = new Bitmap(ms1, true);
+            Bitmap img1 = ImageTool.scaleImage(source, 300, 100); //size changed to 300x100
 
             Bitmap newimage = new Bitmap(img1.Size.Width, img1.Size.Height);
             Graphics newgfx = Graphics.FromImage(newimage);
@@ -502,6 +503,13 @@ namespace SeltaTo
             new2image.Save(new2stream, ImageFormat.Gif);
 
             string str = Convert.ToBase64String(new2stream.ToArray());
+            newgfx.Dispose();
+            new2image.Dispose();
+            newimage.Dispose();
+            img1.Dispose();
+            source.Dispose();
+            new2stream.Dispose();
+            ms1.Dispose();
             return str;
         }
 
@@ -710,6 +718,7 @@ namespace SeltaTo
                 }
             }
             proc.WaitForExit();
+            proc.Dispose();
 
             //delete file
             if (!myform.isDevMachine)
@@ -971,8 +980,9 @@ namespace SeltaTo
             graphics.Clear(Color.White);
             WindowsPrinter.renderBuffer(graphics, true);
 
-            myform.myCloverProcessor.printImage(ImageTool.scaleImage(bitmap, 400, WindowsPrinter.height * 2));
             graphics.Dispose();
+            myform.myCloverProcessor.printImage(ImageTool.scaleImage(bitmap, 400, WindowsPrinter.height * 2));
+            bitmap.Dispose();
         }
 
         public void Clover_drawer_open()
@@ -1024,6 +1034,7 @@ namespace SeltaTo
         }
         public bool FingerPrinter_verify(string finger1, string finger2)
         {
+            FingerPrint_init();
             return myFingerPrintManager.verify(finger1, finger2);
         }
 

@@ -21,12 +21,11 @@ public class WorkerManager {
 
 	public WorkerManager (MainForm form) {
 		myMainForm = form;
-		myRequestTable = new Hashtable();
-		myResponseTable = new Hashtable();
+		myRequestTable = Hashtable.Synchronized(new Hashtable());
+		myResponseTable = Hashtable.Synchronized(new Hashtable());
 	}
 	public string sendRequest(string request) {
-		RequestCounter++;
-		string RequestId = Convert.ToString(RequestCounter);
+		string RequestId = Convert.ToString(Interlocked.Increment(ref RequestCounter));
 		myRequestTable.Add(RequestId, request);
 		ThreadPool.QueueUserWorkItem(new WaitCallback(ProcessRequest), RequestId);
 		return RequestId;

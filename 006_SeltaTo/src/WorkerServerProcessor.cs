@@ -44,7 +44,12 @@ namespace SeltaTo
             var context = this.context;
             var request = context.Request;
             var response = context.Response;
-
+            if (!isAppOrigin(request.Headers["Origin"]))
+            {
+                response.StatusCode = 403;
+                response.Close();
+                return;
+            }
 
             Stream stream = request.InputStream;
             MemoryStream ms = new MemoryStream();
@@ -53,15 +58,16 @@ namespace SeltaTo
             try
             {
                 bytes = stream.Read(block, 0, block.Length);
+                while (bytes > 0)
+                {
+                    ms.Write(block, 0, bytes);
+                    bytes = stream.Read(block, 0, block.Length);
+                }
             }
             catch (Exception)
             {
+                response.Abort();
                 return;
-            }
-            while (bytes > 0)
-            {
-                ms.Write(block, 0, bytes);
-                bytes = stream.Read(block, 0, block.Length);
             }
             byte[] postdata = ms.ToArray();
             ms.Close();
@@ -86,13 +92,14 @@ namespace SeltaTo
                     //Execute C# scripts here
                     string jsonfile = cacheFolder + "\\" + Path.GetRandomFileName() + ".json";
                     WinLibrary.putFileContents(jsonfile, t_dict["script"]);
-                    var info = new System.Diagnostics.ProcessStartInfo("\\bin\\scriptonsole.exe  /NOLOGO /B ", " /t " + jsonfile);
+                    var info = new System.Diagnostics.ProcessStartInfo("\\bin\\scriptonsole.exe", "/NOLOGO /B /t \"" + jsonfile + "\"");
 
                     info.CreateNoWindow = true;
                     info.UseShellExecute = false;
                     info.RedirectStandardOutput = true;
                     var p = System.Diagnostics.Process.Start(info);
                     returnValue = p.StandardOutput.ReadToEnd().TrimEnd();
+                    p.Dispose();
                     if (!isDevMachine)
                     {
                         File.Delete(jsonfile);
@@ -119,7 +126,7 @@ namespace SeltaTo
                 {
                     cacheMethod = "SELTATO-FETCH";
                     string path = t_dict["path"];
-                    string pattern = t_dict["patern"];
+                    string pattern = t_dict.ContainsKey("patern") ? t_dict["patern"] : null;
                     if(pattern == null || pattern == "")
                     {
                         pattern = "*.";
@@ -177,6 +184,7 @@ namespace SeltaTo
             catch (Exception ex)
             {
                 Console.WriteLine(ex.ToString());
+                extraReturn["status"] = "error";
             }
 
             try
@@ -184,7 +192,10 @@ namespace SeltaTo
                
                 if (cacheMethod == "SELTATO-FETCH")
                 {
-                    extraReturn["status"] = "success";
+                    if (!extraReturn.ContainsKey("status"))
+                    {
+                        extraReturn["status"] = "success";
+                    }
                     returnValue = Newtonsoft.Json.JsonConvert.SerializeObject(extraReturn);
                 }
                 byte[] t_buffer2 = Encoding.UTF8.GetBytes(returnValue);
@@ -202,6 +213,28 @@ namespace SeltaTo
             }catch(Exception ex)
             {
             }
+        }
+
+        // Pages of other sites may post to this loopback port too; only the web app's own pages
+        // (through the proxy or from ProgramURL) and callers that send no Origin are served.
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private bool isAppOrigin(string origin)
+        {
+            if (origin == null)
+            {
+                return true;
+            }
+            List<string> origins = new List<string>();
+            if (myMainForm.myProxyServer != null)
+            {
+                origins.Add("http://127.0.0.1:" + myMainForm.myProxyServer.getPortNumber());
+            }
+            Uri programUri;
+            if (Uri.TryCreate(myMainForm.ProgramURL, UriKind.Absolute, out programUri))
+            {
+                origins.Add(programUri.GetLeftPart(UriPartial.Authority));
+            }
+            return origins.Contains(origin.TrimEnd('/'));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
