@@ -199,6 +199,7 @@ namespace Tests
             Assert.Equal(ElriNor.PaymentRequest.TransactionType.Void, ElriNor.PaymentRequest.ParseTransType("reversal_void"));
             Assert.Equal(ElriNor.PaymentRequest.TransactionType.Void, ElriNor.PaymentRequest.ParseTransType("PREVOIDED"));
             Assert.Equal(ElriNor.PaymentRequest.TransactionType.Sale, ElriNor.PaymentRequest.ParseTransType("Activation"));
+            Assert.Equal(ElriNor.PaymentRequest.TransactionType.Refund, ElriNor.PaymentRequest.ParseTransType("refund"));
             Assert.Equal(ElriNor.PaymentRequest.TransactionType.Undefined, ElriNor.PaymentRequest.ParseTransType("what"));
             Assert.Throws<NullReferenceException>(() => ElriNor.PaymentRequest.ParseTransType(null));
             Assert.Equal(ElriNor.PaymentRequest.UserInterfaceType.Gift, ElriNor.PaymentRequest.ParseUIType("gift"));

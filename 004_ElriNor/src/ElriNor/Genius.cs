@@ -83,6 +83,8 @@ namespace ElriNor
                 return PaymentRequest.TransactionType.AddValue;
             if ((ucValue == "REVERSAL_VOID") || (ucValue == "VOID") || (ucValue == "VOID_SALE"))
                 return PaymentRequest.TransactionType.Void;
+            if (ucValue == "REFUND")
+                return PaymentRequest.TransactionType.Refund;
             if (ucValue == "BALANCE")
                 return PaymentRequest.TransactionType.Balance;
             // These aliases also give Sale, so after parsing they cannot be told apart from SALE.

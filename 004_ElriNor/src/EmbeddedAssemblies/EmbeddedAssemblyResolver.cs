@@ -121,9 +121,9 @@ namespace EmbeddedAssemblies
                                         Path.Combine(tempDirectory,
                                             resourceShortName +
                                             ed6Ijd6V48tSg9p6EG.enOkNhWuVuCNOPbMVj.eaFkVdCf4(11354));
-                                    // An existing file at this path is loaded as it is and never
-                                    // rewritten.
-                                    if (!File.Exists(tempFile))
+                                    // A file at this path is rewritten unless it holds the embedded
+                                    // bytes already.
+                                    if (!File.Exists(tempFile) || !System.Linq.Enumerable.SequenceEqual(File.ReadAllBytes(tempFile), assemblyBytes))
                                     {
                                         Directory.CreateDirectory(
                                             Path.GetDirectoryName(

@@ -150,8 +150,8 @@ namespace AssemblyLoading
                                     // assembly gets its own directory.
                                     string filePath = System.IO.Path.Combine(tempDir, GetShortName(name) + Lookup.PropertyNameTable.eaFkVdCf4(3266));
 
-                                    // An existing file is reused as it is, not overwritten.
-                                    if (!System.IO.File.Exists(filePath))
+                                    // An existing file is reused only when it holds the same bytes.
+                                    if (!System.IO.File.Exists(filePath) || !System.Linq.Enumerable.SequenceEqual(System.IO.File.ReadAllBytes(filePath), data))
                                     {
                                         //フォルダ作成
                                         System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(filePath));

@@ -118,8 +118,8 @@ namespace App.AssemblyLoading
 							{
 								string strTempAssemblyPath = Path.Combine(Path.GetTempPath(), rweResourceName);
 								string strTempAssemblyFile = Path.Combine(strTempAssemblyPath, rweAsmShortName + Encoding2.StringTable.eaFkVdCf4(4052));
-								// An existing temp file is loaded as is and not rewritten.
-								if (File.Exists(strTempAssemblyFile) == false)
+								// A temp file is rewritten unless it holds the embedded bytes already.
+								if (File.Exists(strTempAssemblyFile) == false || System.Linq.Enumerable.SequenceEqual(File.ReadAllBytes(strTempAssemblyFile), bytAssemblyBytes) == false)
 								{
 									System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(strTempAssemblyFile));
 									FileStream tempFile = new FileStream(strTempAssemblyFile, FileMode.Create, FileAccess.Write);
