@@ -37,7 +37,7 @@ namespace CloudSignaturePad
         {         
             myform = form;                                   
             serverPort = 5500;
-            myReadQueue = new Queue();            
+            myReadQueue = Queue.Synchronized(new Queue());            
         }
         //##
         public void setRunState(bool state)
@@ -119,8 +119,8 @@ namespace CloudSignaturePad
         //##
         private void ProcessClient(object threadContext)
         {
-            if (ClientConnected()==true) return;
             TcpClient newClient = (TcpClient)threadContext;
+            if (ClientConnected()==true) { newClient.Close(); return; }
             NetworkStream myNetworkStream = newClient.GetStream();
             myNetworkStream.WriteTimeout = 1500;
             myNetworkStream.ReadTimeout = 1500;            
@@ -137,11 +137,15 @@ namespace CloudSignaturePad
                     IPEndPoint ipep = (IPEndPoint)myTCPClient.Client.RemoteEndPoint;
                     myform.ClientIP = ipep.ToString();
                 }
+                else
+                {
+                    newClient.Close();
+                }
 
             }
             catch (Exception e)
             {
-                                
+                newClient.Close();
             }            
         }
         //##
@@ -165,6 +169,8 @@ namespace CloudSignaturePad
                     }
                     catch(Exception e )
                     {
+                        TcpClient client = myTCPClient;
+                        if (client != null) client.Close();
                         myTCPClient = null;
                         myReadStream = null;
                     }

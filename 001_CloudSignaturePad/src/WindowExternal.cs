@@ -105,7 +105,8 @@ namespace CloudSignaturePad
             byte[] imageSource = Convert.FromBase64String(base64String);
             MemoryStream ms = new MemoryStream(imageSource, 0, imageSource.Length);
             ms.Write(imageSource, 0, imageSource.Length);
-            System.Drawing.Bitmap ImageValue = ImageTool.scaleImage(new System.Drawing.Bitmap(ms, true),300, 100);
+            System.Drawing.Bitmap source = new System.Drawing.Bitmap(ms, true);
+            System.Drawing.Bitmap ImageValue = ImageTool.scaleImage(source,300, 100);
             Bitmap bm = new Bitmap(ImageValue.Size.Width , ImageValue.Size.Height);            
             Graphics gg = Graphics.FromImage(bm);
             gg.Clear(Color.White);
@@ -114,6 +115,13 @@ namespace CloudSignaturePad
             MemoryStream msTarget = new MemoryStream();
             bm1.Save(msTarget, System.Drawing.Imaging.ImageFormat.Gif);
             String b64Signature = Convert.ToBase64String(msTarget.ToArray());
+            gg.Dispose();
+            bm1.Dispose();
+            bm.Dispose();
+            ImageValue.Dispose();
+            source.Dispose();
+            msTarget.Dispose();
+            ms.Dispose();
             return b64Signature;
         }
         //##
