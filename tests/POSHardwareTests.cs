@@ -119,6 +119,21 @@ namespace Tests
             {
                 station.Stop();
             }
+
+            // A program whose job still waits for the station ends when its Main does.
+            string example = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "examples", "POSHardwareExample", "bin", "Debug", "POSHardwareExample.exe");
+            System.Diagnostics.ProcessStartInfo info = new System.Diagnostics.ProcessStartInfo("mono", "\"" + Path.GetFullPath(example) + "\"")
+            {
+                WorkingDirectory = Path.GetTempPath(), UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true
+            };
+            using (System.Diagnostics.Process program = System.Diagnostics.Process.Start(info))
+            {
+                program.StandardOutput.ReadToEndAsync();
+                program.StandardError.ReadToEndAsync();
+                bool ended = program.WaitForExit(30000);
+                if (!ended) program.Kill();
+                Assert.True(ended);
+            }
         }
 
         [Fact]

@@ -15,6 +15,7 @@ namespace POSHardware
         {
             myQueue = Queue.Synchronized(new Queue());
             myThread = new Thread(process);
+            myThread.IsBackground = true;
             myThread.Start();
         }
         public void addJob(RemotePrinterJob job)
@@ -88,6 +89,8 @@ namespace POSHardware
 
 
                     string result = reader.ReadToEnd().Trim();
+                    reader.Close();
+                    response.Close();
                     // Any reply other than "roger" fails the whole job, and the retry resends from
                     // the first chunk.
                     if (result != "roger")

@@ -130,8 +130,11 @@ namespace POSHardware
 
         public void setResolution(int dpi)
         {
-            myDocument.DefaultPageSettings.PrinterResolution.X = dpi;
-            myDocument.DefaultPageSettings.PrinterResolution.Y = dpi;
+            PrinterResolution resolution = new PrinterResolution();
+            resolution.Kind = PrinterResolutionKind.Custom;
+            resolution.X = dpi;
+            resolution.Y = dpi;
+            myDocument.DefaultPageSettings.PrinterResolution = resolution;
 
         }
 
@@ -220,6 +223,8 @@ namespace POSHardware
                 {
                 }
             }
+            drawFont.Dispose();
+            drawBrush.Dispose();
         }
 
         /// <summary>
@@ -496,6 +501,7 @@ namespace POSHardware
 
                 Bitmap myBitmapRotate = new Bitmap((int)dw, (int)dh);
 
+                drawFont.Dispose();
                 drawFont = new Font(fontname, Convert.ToSingle(size * 0.8), faceFont);
 
                 Graphics bg = Graphics.FromImage(myBitmapRotate);
@@ -513,6 +519,8 @@ namespace POSHardware
             } else {
                 g.DrawString(val, drawFont, drawBrush, tfs, sf);
             }
+            drawFont.Dispose();
+            drawBrush.Dispose();
         }
 
         public float getTextWidth(string values)
@@ -810,10 +818,13 @@ namespace POSHardware
             // by that resolution, so a 200 pixel wide barcode prints about one inch wide.
             float res = Convert.ToInt16(203 / rotate);
 
-            Bitmap myBarcodeImage = new Bitmap(myBarcode.Encode(bType, val,myBarWidth,myBarHeight));
+            Image myEncodedImage = myBarcode.Encode(bType, val,myBarWidth,myBarHeight);
+            Bitmap myBarcodeImage = new Bitmap(myEncodedImage);
             myBarcodeImage.SetResolution(res, res); // resolution
             
             g.DrawImage (myBarcodeImage, x + margin_left, y);
+            myBarcodeImage.Dispose();
+            myEncodedImage.Dispose();
         }
 
         public void renderQRCode(Graphics g, ValueProcessor vp)
@@ -888,7 +899,9 @@ namespace POSHardware
 
             myQRCodeEncoder.QRCodeScale = moduleSize;
 
-            Bitmap myQRCodeImage = new Bitmap (myQRCodeEncoder.Encode(val));
+            Bitmap myEncodedImage = myQRCodeEncoder.Encode(val);
+            Bitmap myQRCodeImage = new Bitmap (myEncodedImage);
+            myEncodedImage.Dispose();
 
             // When centered, x is not offset by the left margin.
             if (align == "center")
@@ -900,7 +913,9 @@ namespace POSHardware
                     posw = height;
                 }
                 
-                myQRCodeImage  = ImageTool.centerImage(myQRCodeImage, posw);
+                Bitmap myUncenteredImage = myQRCodeImage;
+                myQRCodeImage  = ImageTool.centerImage(myUncenteredImage, posw);
+                myUncenteredImage.Dispose();
             } else
             {
                 x = x + margin_left;
@@ -909,6 +924,7 @@ namespace POSHardware
             if (myQRCodeImage != null)
             {
                 g.DrawImage(myQRCodeImage, x, y);
+                myQRCodeImage.Dispose();
             }
         }
 
@@ -945,6 +961,8 @@ namespace POSHardware
                     // Drawn without a size, so the image prints at its own resolution.
                     g.DrawImage(myBitmapLogo, x, y);
                 }
+                myBitmapLogo.Dispose();
+                ms.Dispose();
             }
             catch (Exception)
             {
@@ -1020,6 +1038,7 @@ namespace POSHardware
 
 
             g.DrawLine(newLine, from, to);
+            newLine.Dispose();
         }
 
         public void renderImage(Graphics g, ValueProcessor vp)

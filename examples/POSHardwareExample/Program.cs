@@ -33,6 +33,5 @@ public static class Program
         new RemotePrinter().addJob(job);
         Thread.Sleep(2000);
         Console.WriteLine("job sent to 127.0.0.1:8086");
-        Environment.Exit(0);
     }
 }
