@@ -115,7 +115,8 @@ namespace SeltaTo
                 try
                 {
                     string content = WinTool.WinLibrary.wget(host);
-                    if (content.Trim() != "")
+                    System.Net.IPAddress bare;
+                    if (content.IndexOf(':') > -1 || System.Net.IPAddress.TryParse(content.Trim(), out bare))
                     {
 
                         string pattern = @"<(.|\n)*?>";
