@@ -180,22 +180,11 @@ namespace Tests
 
             // Only the web app's own pages may post from a browser.
             string put = JsonConvert.SerializeObject(new Dictionary<string, string> { { "method", "storage_put_file_contents" }, { "file", file }, { "content", "x" } });
-            WebException refused = Assert.Throws<WebException>(() => PostFrom("http://other.example", url, put));
+            WebException refused = Assert.Throws<WebException>(() => SeltaToFixture.Post(url, put, "http://other.example"));
             Assert.Equal(HttpStatusCode.Forbidden, ((HttpWebResponse)refused.Response).StatusCode);
             Assert.False(File.Exists(file));
-            PostFrom("http://127.0.0.1:" + fixture.Form.myProxyServer.getPortNumber(), url, put);
+            SeltaToFixture.Post(url, put, "http://127.0.0.1:" + fixture.Form.myProxyServer.getPortNumber());
             Assert.True(File.Exists(file));
-        }
-
-        private static void PostFrom(string origin, string url, string body)
-        {
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
-            request.Method = "POST";
-            request.KeepAlive = false;
-            request.Headers["Origin"] = origin;
-            byte[] data = System.Text.Encoding.UTF8.GetBytes(body);
-            using (Stream stream = request.GetRequestStream()) stream.Write(data, 0, data.Length);
-            request.GetResponse().Close();
         }
 
         [Fact]

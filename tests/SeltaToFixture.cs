@@ -29,11 +29,13 @@ namespace Tests
         }
 
         // The local servers answer one request a connection, so each post opens its own.
-        public static string Post(string url, string body)
+        // A browser's page sends its origin.
+        public static string Post(string url, string body, string origin = null)
         {
             HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
             request.Method = "POST";
             request.KeepAlive = false;
+            if (origin != null) request.Headers["Origin"] = origin;
             request.ServicePoint.Expect100Continue = false;
             byte[] data = Encoding.UTF8.GetBytes(body);
             request.ContentType = "application/json";
