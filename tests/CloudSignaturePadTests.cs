@@ -35,7 +35,7 @@ namespace Tests
 
         public void Dispose()
         {
-            Form.myMessageSever.Stop();
+            Form.myMessageServer.Stop();
             Form.myNetworkCheckThread.Stop();
         }
     }

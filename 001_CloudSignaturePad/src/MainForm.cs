@@ -25,7 +25,7 @@ namespace CloudSignaturePad
         public Boolean ClientConnected = false;
         public String ClientIP = "";
         public String ClientName = "";
-        public MessageServer myMessageSever = null;
+        public MessageServer myMessageServer = null;
         private Boolean Visible = false;
 
         //##
@@ -111,8 +111,8 @@ namespace CloudSignaturePad
         //##
         private void initMessageServer()
         {
-            myMessageSever = new MessageServer(this);
-            myMessageSever.Start();
+            myMessageServer = new MessageServer(this);
+            myMessageServer.Start();
         }
         //##
         private void stopServices()
@@ -120,7 +120,7 @@ namespace CloudSignaturePad
             try
             {
                 if (myNetworkCheckThread != null) myNetworkCheckThread.Stop();
-                if (myMessageSever != null) myMessageSever.Stop();
+                if (myMessageServer != null) myMessageServer.Stop();
             }
             catch (Exception e)
             {

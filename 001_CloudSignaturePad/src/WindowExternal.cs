@@ -76,7 +76,7 @@ namespace CloudSignaturePad
         //##
         public bool getClientConnected()
         {
-            return myform.myMessageSever.ClientConnected();            
+            return myform.myMessageServer.ClientConnected();            
         }
         //##
         public String getClientName ()
@@ -91,12 +91,12 @@ namespace CloudSignaturePad
         //##
         public String receiveFromClient()
         {
-            return myform.myMessageSever.Receive();
+            return myform.myMessageServer.Receive();
         }
         //##
         public void sendToClient(string data)
         {
-            myform.myMessageSever.Send(data);
+            myform.myMessageServer.Send(data);
         }
         //##
         public String getOutputSignature(String base64String)
