@@ -463,7 +463,6 @@ namespace POSHardware
 
 
                 float tw2 = tw;
-                float th2x = y;
                 float tx2 = margin_left;
                 
                 // H narrows the box to the measured text width instead of the full column. It has
@@ -486,8 +485,8 @@ namespace POSHardware
                     }
                 }
 
-                RectangleF odoo = new RectangleF(tx2, th2x, tw2, th2);
-                g.FillRectangle(Brushes.Black, odoo);
+                RectangleF highlightBox = new RectangleF(tx2, y, tw2, th2);
+                g.FillRectangle(Brushes.Black, highlightBox);
             }
 
             // Rotated text is drawn into a bitmap one column wide and one measured line high,
@@ -628,7 +627,6 @@ namespace POSHardware
 
             System.Drawing.Size PropSize = new System.Drawing.Size(int.MaxValue, int.MaxValue);
             System.Drawing.Size MinSize = System.Windows.Forms.TextRenderer.MeasureText(".", Font, PropSize, flags);
-            System.Drawing.Size AdjSize = MinSize;
             System.Drawing.Size NewSize = System.Windows.Forms.TextRenderer.MeasureText(Text + ".", 
 
                 Font, PropSize, flags);
@@ -637,7 +635,7 @@ namespace POSHardware
 
             System.Drawing.Size textSize = new System.Drawing.Size(
 
-                NewSize.Width - AdjSize.Width, NewSize.Height);
+                NewSize.Width - MinSize.Width, NewSize.Height);
 
             return textSize;
         }
