@@ -19,9 +19,7 @@ namespace Encoding2
     {
         public static string Get(int index) { return "#" + index; }
 
-        public static string eaFkVdCf4(int index) { return "#" + index; }
-
-        public static byte[] e48qtSg9p(byte[] data) { return data; }
+        public static byte[] TransformBytes(byte[] data) { return data; }
     }
 }
 

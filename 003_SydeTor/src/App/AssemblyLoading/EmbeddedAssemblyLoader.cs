@@ -41,9 +41,9 @@ namespace App.AssemblyLoading
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private static Assembly ResolveAssembly(object sender, ResolveEventArgs args)
 		{
-			string rweName;
+			string requestedName;
 			object asmObject;
-			string rweAsmShortName;
+			string shortName;
 			
 			// Resolution runs under this lock; the finally releases it on every return path.
 			System.Threading.Monitor.Enter(loadedAssemblies);
@@ -53,20 +53,20 @@ namespace App.AssemblyLoading
 				/// Check in the local cache
 				/// first
 				/// ---------------------------
-				rweName = args.Name.Trim();
-				asmObject = loadedAssemblies[rweName];
+				requestedName = args.Name.Trim();
+				asmObject = loadedAssemblies[requestedName];
 				if (asmObject == null)
 				{
 					try
 					{
-						rweAsmShortName = GetShortAssemblyName(rweName);
+						shortName = GetShortAssemblyName(requestedName);
 						AppDomain curDomain = AppDomain.CurrentDomain;
-						Assembly[] assemblArr = curDomain.GetAssemblies();
-						foreach (Assembly assembly in assemblArr)
+						Assembly[] domainAssemblies = curDomain.GetAssemblies();
+						foreach (Assembly assembly in domainAssemblies)
 						{
 							// Short names are compared ignoring case, so any loaded version or
 							// culture satisfies the request.
-							if (assembly.GetName().Name.ToUpper() ==  rweAsmShortName.ToUpper())
+							if (assembly.GetName().Name.ToUpper() ==  shortName.ToUpper())
 							{
 								return assembly;
 							}
@@ -82,13 +82,13 @@ namespace App.AssemblyLoading
 					try
 					{
 						RSACryptoServiceProvider.UseMachineKeyStore = true;
-						rweAsmShortName = GetShortAssemblyName(rweName);
+						shortName = GetShortAssemblyName(requestedName);
 						// The resource name is a fixed prefix plus Base64 of transformed UTF-16
 						// bytes of the short name, so the embedded resource must be named the same
 						// way.
-						byte[] btArr = new UnicodeEncoding().GetBytes(rweAsmShortName);
-						string rweResourceName = Encoding2.StringTable.eaFkVdCf4(4020) + Convert.ToBase64String(Encoding2.StringTable.e48qtSg9p(btArr));
-						Stream asmResourceStream = typeof(EmbeddedAssemblyLoader).Assembly.GetManifestResourceStream(rweResourceName);
+						byte[] nameBytes = new UnicodeEncoding().GetBytes(shortName);
+						string resourceName = Encoding2.StringTable.Get(4020) + Convert.ToBase64String(Encoding2.StringTable.TransformBytes(nameBytes));
+						Stream asmResourceStream = typeof(EmbeddedAssemblyLoader).Assembly.GetManifestResourceStream(resourceName);
 						if (asmResourceStream != null)
 						{
 							BinaryReader brStream = new BinaryReader(asmResourceStream);
@@ -116,8 +116,8 @@ namespace App.AssemblyLoading
 
 							if (boolFileLoadException)
 							{
-								string strTempAssemblyPath = Path.Combine(Path.GetTempPath(), rweResourceName);
-								string strTempAssemblyFile = Path.Combine(strTempAssemblyPath, rweAsmShortName + Encoding2.StringTable.eaFkVdCf4(4052));
+								string strTempAssemblyPath = Path.Combine(Path.GetTempPath(), resourceName);
+								string strTempAssemblyFile = Path.Combine(strTempAssemblyPath, shortName + Encoding2.StringTable.Get(4052));
 								// A temp file is rewritten unless it holds the embedded bytes already.
 								if (File.Exists(strTempAssemblyFile) == false || System.Linq.Enumerable.SequenceEqual(File.ReadAllBytes(strTempAssemblyFile), bytAssemblyBytes) == false)
 								{
@@ -127,11 +127,11 @@ namespace App.AssemblyLoading
 									tempFile.Close();
 								}
 								asmRes = Assembly.LoadFile(strTempAssemblyFile);
-								loadedAssemblies.Add(rweName, asmRes);
+								loadedAssemblies.Add(requestedName, asmRes);
 							}
 							else
 							{
-								loadedAssemblies.Add(rweName, asmRes);
+								loadedAssemblies.Add(requestedName, asmRes);
 							}
 							return asmRes;
 						}
