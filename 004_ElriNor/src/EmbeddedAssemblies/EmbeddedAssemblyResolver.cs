@@ -79,9 +79,9 @@ namespace EmbeddedAssemblies
                         // library maps to one resource. It must match the name the library was
                         // embedded under.
                         string resourceName =
-                            ed6Ijd6V48tSg9p6EG.enOkNhWuVuCNOPbMVj.eaFkVdCf4(11322) +
+                            EmbeddedStrings.StringTable.Get(11322) +
                             Convert.ToBase64String(
-                                ed6Ijd6V48tSg9p6EG.enOkNhWuVuCNOPbMVj.e48qtSg9p(nameBytes));
+                                EmbeddedStrings.StringTable.TransformBytes(nameBytes));
                         Stream resourceStream = typeof (EmbeddedAssemblyResolver).Assembly
                             .GetManifestResourceStream(resourceName);
                         if (resourceStream != null)
@@ -120,7 +120,7 @@ namespace EmbeddedAssemblies
                                     string tempFile =
                                         Path.Combine(tempDirectory,
                                             resourceShortName +
-                                            ed6Ijd6V48tSg9p6EG.enOkNhWuVuCNOPbMVj.eaFkVdCf4(11354));
+                                            EmbeddedStrings.StringTable.Get(11354));
                                     // A file at this path is rewritten unless it holds the embedded
                                     // bytes already.
                                     if (!File.Exists(tempFile) || !System.Linq.Enumerable.SequenceEqual(File.ReadAllBytes(tempFile), assemblyBytes))

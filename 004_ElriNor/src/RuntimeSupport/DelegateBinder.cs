@@ -15,7 +15,7 @@ namespace RuntimeSupport {
                 System.Reflection.MethodInfo minf = (MethodInfo)manifestModule.ResolveMethod(100663296 + dlg.MetadataToken);
                 // The resolved type serves as both field holder and delegate type, so each public
                 // field must be static and each resolved method must match its signature.
-                dlg.SetValue(null, (System.MulticastDelegate) System.Delegate.CreateDelegate(type, minf));
+                dlg.SetValue(null, System.Delegate.CreateDelegate(type, minf));
             }
         }
 

@@ -52,7 +52,7 @@ namespace ElriNor.Properties {
         internal static System.Drawing.Bitmap giftcard {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                object obj = ResourceManager.GetObject(ed6Ijd6V48tSg9p6EG.enOkNhWuVuCNOPbMVj.eaFkVdCf4(2462), resourceCulture);
+                object obj = ResourceManager.GetObject(EmbeddedStrings.StringTable.Get(2462), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
@@ -63,7 +63,7 @@ namespace ElriNor.Properties {
         internal static System.Drawing.Bitmap logo {
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get {
-                object obj = ResourceManager.GetObject(ed6Ijd6V48tSg9p6EG.enOkNhWuVuCNOPbMVj.eaFkVdCf4(2482), resourceCulture);
+                object obj = ResourceManager.GetObject(EmbeddedStrings.StringTable.Get(2482), resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
