@@ -1,6 +1,6 @@
 // Stand-in for the obfuscator's string tables of the parts (StringResources.Lookup in SeltaTo,
 // Encoding2.StringTable in SydeTor, EmbeddedStrings.StringTable in ElriNor,
-// Lookup.PropertyNameTable in CloudGift). Their data is not in the sources: each string lookup
+// Lookup.StringTable in CloudGift). Their data is not in the sources: each string lookup
 // gives a placeholder naming its index, such as "#2342", and the byte transform gives its bytes
 // back unchanged. Nothing is decoded here.
 namespace StringResources
@@ -35,10 +35,10 @@ namespace EmbeddedStrings
 
 namespace Lookup
 {
-    public static class PropertyNameTable
+    public static class StringTable
     {
-        public static string eaFkVdCf4(int index) { return "#" + index; }
+        public static string Get(int index) { return "#" + index; }
 
-        public static byte[] e48qtSg9p(byte[] data) { return data; }
+        public static byte[] TransformBytes(byte[] data) { return data; }
     }
 }

@@ -96,7 +96,7 @@ namespace AssemblyLoading
                         //アセンブリ名をUnicode(UTF-16LE)のバイト配列に
                         byte[] nameBytes = System.Text.Encoding.Unicode.GetBytes(GetShortName(name));
                         //バイト配列をBase64にエンコード
-                        string resourceName = Lookup.PropertyNameTable.eaFkVdCf4(3234) + Convert.ToBase64String(Lookup.PropertyNameTable.e48qtSg9p(nameBytes));
+                        string resourceName = Lookup.StringTable.Get(3234) + Convert.ToBase64String(Lookup.StringTable.TransformBytes(nameBytes));
 
                         //マニフェストリソースを名前として取得
                         System.IO.Stream stream = typeof(AssemblyLoading.AssemblyResolver).Assembly.GetManifestResourceStream(resourceName);
@@ -148,7 +148,7 @@ namespace AssemblyLoading
                                     string tempDir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), resourceName);
                                     // The folder is named after the resource, so each embedded
                                     // assembly gets its own directory.
-                                    string filePath = System.IO.Path.Combine(tempDir, GetShortName(name) + Lookup.PropertyNameTable.eaFkVdCf4(3266));
+                                    string filePath = System.IO.Path.Combine(tempDir, GetShortName(name) + Lookup.StringTable.Get(3266));
 
                                     // An existing file is reused only when it holds the same bytes.
                                     if (!System.IO.File.Exists(filePath) || !System.Linq.Enumerable.SequenceEqual(System.IO.File.ReadAllBytes(filePath), data))
