@@ -267,7 +267,7 @@ namespace SeltaTo
             return execute("DELETE FROM data WHERE type = @p0", type);
         }
 
-        public bool database_reset_commmon()
+        public bool database_reset_common()
         {
             return execute("DELETE FROM data WHERE type NOT IN (" + string.Join(", ", RegistrationTypes.Select((t, i) => "@p" + i)) + ")", RegistrationTypes);
         }

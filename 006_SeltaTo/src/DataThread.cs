@@ -131,28 +131,28 @@ namespace SeltaTo
 			}
 			string type = "";
 			string akey = "";
-			string value2 = "";
-			string value3 = "";
-			string value4 = "";
-			string value5 = "";
-			string value6 = "";
-			string value7 = "";
-			string value8 = "";
-			string value9 = "";
-			string value10 = "";
-			string value11 = "";
-			string value12 = "";
-			string value13 = "";
-			string value14 = "";
-			string value15 = "";
-			string value16 = "";
-			string value17 = "";
-			string value18 = "";
-			string value19 = "";
-			string value20 = "";
-			string value21 = "";
+			string akey1 = "";
+			string akey2 = "";
+			string akey3 = "";
+			string akey4 = "";
+			string akey5 = "";
+			string akey6 = "";
+			string akey7 = "";
+			string akey8 = "";
+			string akey9 = "";
+			string akey10 = "";
+			string akey11 = "";
+			string akey12 = "";
+			string akey13 = "";
+			string akey14 = "";
+			string akey15 = "";
+			string akey16 = "";
+			string akey17 = "";
+			string akey18 = "";
+			string akey19 = "";
+			string akey20 = "";
 			string data = "";
-			string value23 = "";
+			string status = "";
 			string action = "";
 			string elementName = "";
 			XmlReader xmlReader = XmlReader.Create(new StringReader(xml));
@@ -178,8 +178,7 @@ namespace SeltaTo
 					// is ignored.
 					case XmlNodeType.Text:
 					{
-						string str = elementName;
-						if (str != null)
+						if (elementName != null)
 						{
 							// The name-to-slot table is built once and shared by all instances. It
 							// is not locked, so two threads parsing at once may each build it, and
@@ -214,10 +213,10 @@ namespace SeltaTo
 								indexes.Add(StringResources.Lookup.GetString(8662), 24);
 								DataThread.elementIndexes = indexes;
 							}
-							int num;
-							if (DataThread.elementIndexes.TryGetValue(str, out num))
+							int index;
+							if (DataThread.elementIndexes.TryGetValue(elementName, out index))
 							{
-								switch (num)
+								switch (index)
 								{
 									case 0:
 									{
@@ -231,102 +230,102 @@ namespace SeltaTo
 									}
 									case 2:
 									{
-										value2 = xmlReader.Value;
+										akey1 = xmlReader.Value;
 										break;
 									}
 									case 3:
 									{
-										value3 = xmlReader.Value;
+										akey2 = xmlReader.Value;
 										break;
 									}
 									case 4:
 									{
-										value4 = xmlReader.Value;
+										akey3 = xmlReader.Value;
 										break;
 									}
 									case 5:
 									{
-										value5 = xmlReader.Value;
+										akey4 = xmlReader.Value;
 										break;
 									}
 									case 6:
 									{
-										value6 = xmlReader.Value;
+										akey5 = xmlReader.Value;
 										break;
 									}
 									case 7:
 									{
-										value7 = xmlReader.Value;
+										akey6 = xmlReader.Value;
 										break;
 									}
 									case 8:
 									{
-										value8 = xmlReader.Value;
+										akey7 = xmlReader.Value;
 										break;
 									}
 									case 9:
 									{
-										value9 = xmlReader.Value;
+										akey8 = xmlReader.Value;
 										break;
 									}
 									case 10:
 									{
-										value10 = xmlReader.Value;
+										akey9 = xmlReader.Value;
 										break;
 									}
 									case 11:
 									{
-										value11 = xmlReader.Value;
+										akey10 = xmlReader.Value;
 										break;
 									}
 									case 12:
 									{
-										value12 = xmlReader.Value;
+										akey11 = xmlReader.Value;
 										break;
 									}
 									case 13:
 									{
-										value13 = xmlReader.Value;
+										akey12 = xmlReader.Value;
 										break;
 									}
 									case 14:
 									{
-										value14 = xmlReader.Value;
+										akey13 = xmlReader.Value;
 										break;
 									}
 									case 15:
 									{
-										value15 = xmlReader.Value;
+										akey14 = xmlReader.Value;
 										break;
 									}
 									case 16:
 									{
-										value16 = xmlReader.Value;
+										akey15 = xmlReader.Value;
 										break;
 									}
 									case 17:
 									{
-										value17 = xmlReader.Value;
+										akey16 = xmlReader.Value;
 										break;
 									}
 									case 18:
 									{
-										value18 = xmlReader.Value;
+										akey17 = xmlReader.Value;
 										break;
 									}
 									case 19:
 									{
-										value19 = xmlReader.Value;
+										akey18 = xmlReader.Value;
 										break;
 									}
 									case 20:
 									{
-										value20 = xmlReader.Value;
+										akey19 = xmlReader.Value;
 										break;
 									}
 									case 21:
 									{
-										value21 = xmlReader.Value;
+										akey20 = xmlReader.Value;
 										break;
 									}
 									case 22:
@@ -336,7 +335,7 @@ namespace SeltaTo
 									}
 									case 23:
 									{
-										value23 = xmlReader.Value;
+										status = xmlReader.Value;
 										break;
 									}
 									case 24:
@@ -380,7 +379,7 @@ namespace SeltaTo
 						this.putData(type, akey, data, true);
 						data = "";
 					}
-					this.myform.myDBManager.database_insert_data_helper(type, akey, value2, value3, value4, value5, value6, value7, value8, value9, value10, value11, value12, value13, value14, value15, value16, value17, value18, value19, value20, value21, data, value23, check_existing);
+					this.myform.myDBManager.database_insert_data_helper(type, akey, akey1, akey2, akey3, akey4, akey5, akey6, akey7, akey8, akey9, akey10, akey11, akey12, akey13, akey14, akey15, akey16, akey17, akey18, akey19, akey20, data, status, check_existing);
 				}
 			}
 			return true;
@@ -412,10 +411,10 @@ namespace SeltaTo
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void putDataThreadProcessor(object state)
 		{
-			object[] objArray = state as object[];
-			string str = (string)objArray[0];
-			string str1 = (string)objArray[1];
-			WinLibrary.putFileContents(str, str1);
+			object[] arguments = state as object[];
+			string path = (string)arguments[0];
+			string content = (string)arguments[1];
+			WinLibrary.putFileContents(path, content);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -458,45 +457,45 @@ namespace SeltaTo
 			string networkIP = this.myform.NetworkIP;
 			StringBuilder stringBuilder = new StringBuilder();
 			this.myWebClient = new WebClientExtended();
-			string str = this.myform.myDBManager.database_get_value(StringResources.Lookup.GetString(8702), StringResources.Lookup.GetString(8732));
-			int num = 0;
-			if (str != "")
+			string syncValue = this.myform.myDBManager.database_get_value(StringResources.Lookup.GetString(8702), StringResources.Lookup.GetString(8732));
+			int syncNumber = 0;
+			if (syncValue != "")
 			{
-				num = Convert.ToInt32(str);
+				syncNumber = Convert.ToInt32(syncValue);
 			}
-			string str1 = string.Concat(new string[] { this.myform.ProgramURLBase, StringResources.Lookup.GetString(8762), this.myform.ProgramKey, StringResources.Lookup.GetString(8824), this.myform.ProgramCode, StringResources.Lookup.GetString(8840), str, StringResources.Lookup.GetString(8864), networkIP, StringResources.Lookup.GetString(8894), networkIPInternal });
+			string url = string.Concat(new string[] { this.myform.ProgramURLBase, StringResources.Lookup.GetString(8762), this.myform.ProgramKey, StringResources.Lookup.GetString(8824), this.myform.ProgramCode, StringResources.Lookup.GetString(8840), syncValue, StringResources.Lookup.GetString(8864), networkIP, StringResources.Lookup.GetString(8894), networkIPInternal });
 			// A stored sync value of zero, or none at all, means a full reload. Common data is
 			// cleared and indexes are dropped before the download, then rebuilt once the stream
 			// ends or fails.
-			if (num == 0)
+			if (syncNumber == 0)
 			{
-				this.myform.myDBManager.database_reset_commmon();
+				this.myform.myDBManager.database_reset_common();
 				this.myform.myDBManager.dropIndexes();
 			}
-			int num1 = 0;
+			int recordCount = 0;
 			try
 			{
-				this.strm = this.myWebClient.OpenRead(str1);
+				this.strm = this.myWebClient.OpenRead(url);
 				this.sr = new StreamReader(this.strm);
-				string str2;
+				string line;
 				do
 				{
-					str2 = this.sr.ReadLine();
-					if (str2 == null)
+					line = this.sr.ReadLine();
+					if (line == null)
 					{
 						continue;
 					}
-					str2 = str2.Trim();
+					line = line.Trim();
 					// One marker line resets the buffer for a new record, and another marker line
 					// ends it. Lines outside those markers are still collected into the buffer.
-					if (str2 == StringResources.Lookup.GetString(8916))
+					if (line == StringResources.Lookup.GetString(8916))
 					{
 						stringBuilder.Length = 0;
 						stringBuilder.Capacity = 0;
 					}
-					else if (str2 != StringResources.Lookup.GetString(8946))
+					else if (line != StringResources.Lookup.GetString(8946))
 					{
-						stringBuilder.AppendLine(str2);
+						stringBuilder.AppendLine(line);
 					}
 					else
 					{
@@ -506,21 +505,21 @@ namespace SeltaTo
 							// check is skipped. If a record fails to parse, it is parsed one more
 							// time after control and high characters are stripped. An exception on
 							// that second try ends the whole sync.
-							this.process_item(stringBuilder.ToString(), !(num == 0));
+							this.process_item(stringBuilder.ToString(), !(syncNumber == 0));
 						}
 						catch (Exception)
 						{
-							this.process_item(this.RemoveTroublesomeCharacters(stringBuilder.ToString()), !(num == 0));
+							this.process_item(this.RemoveTroublesomeCharacters(stringBuilder.ToString()), !(syncNumber == 0));
 						}
-						num1++;
+						recordCount++;
 						try
 						{
 							// The progress form is created on the 100th record and updated every
 							// 100 records after that. It is re-activated every 500 records. UI
 							// errors are swallowed so that they never stop the sync.
-							if (showProgress && num1 % 100 == 0)
+							if (showProgress && recordCount % 100 == 0)
 							{
-								if (num1 % 500 == 0 && dataThreadProgressForm != null)
+								if (recordCount % 500 == 0 && dataThreadProgressForm != null)
 								{
 									dataThreadProgressForm.Activate();
 								}
@@ -531,7 +530,7 @@ namespace SeltaTo
 								dataThreadProgressForm.TopMost = true;
 								dataThreadProgressForm.BringToFront();
 								dataThreadProgressForm.Show();
-								dataThreadProgressForm.setProgressValue(num1);
+								dataThreadProgressForm.setProgressValue(recordCount);
 							}
 						}
 						catch (Exception)
@@ -539,22 +538,22 @@ namespace SeltaTo
 						}
 					}
 				}
-				while (str2 != null);
-				if (num == 0)
+				while (line != null);
+				if (syncNumber == 0)
 				{
 					this.myform.myDBManager.createIndexes();
 				}
 				this.strm.Close();
 				this.inProgress = false;
 			}
-			catch (Exception exception2)
+			catch (Exception exception)
 			{
-				Console.WriteLine(string.Concat(StringResources.Lookup.GetString(8972), exception2.ToString(), stringBuilder.ToString()));
+				Console.WriteLine(string.Concat(StringResources.Lookup.GetString(8972), exception.ToString(), stringBuilder.ToString()));
 				if (this.strm != null)
 				{
 					this.strm.Close();
 				}
-				if (num == 0)
+				if (syncNumber == 0)
 				{
 					this.myform.myDBManager.createIndexes();
 				}
