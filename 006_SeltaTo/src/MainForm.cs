@@ -20,7 +20,7 @@ namespace SeltaTo
     {
         private System.Windows.Forms.Timer startTimer;
 		private System.Drawing.Printing.PrintDocument myPrintDocument;
-		private System.Windows.Forms.PrintPreviewDialog myPrintPriview;
+		private System.Windows.Forms.PrintPreviewDialog myPrintPreview;
 		private System.Windows.Forms.PrintPreviewDialog myPrintPreviewTemplate;
 		private System.Windows.Forms.WebBrowser webpage;
         private System.Windows.Forms.Timer controlTimer;
@@ -663,10 +663,10 @@ namespace SeltaTo
 			}
 		}
 		
-		public void initServerManager(string Code,string SessionKey,string SesseionCode)
+		public void initServerManager(string Code,string SessionKey,string SessionCode)
 		{
 			if (myServerManager == null) {
-				myServerManager = new ServerManager(this, Code , SessionKey , SesseionCode);
+				myServerManager = new ServerManager(this, Code , SessionKey , SessionCode);
 				myServerManager.Start ();
 			}
 		}
@@ -835,8 +835,8 @@ namespace SeltaTo
 
 		
 		public void Printer_commit_preview() {
-			myPrintPriview.WindowState = FormWindowState.Maximized;
-			myPrintPriview.ShowDialog();
+			myPrintPreview.WindowState = FormWindowState.Maximized;
+			myPrintPreview.ShowDialog();
 		}
 		
 		
@@ -901,7 +901,7 @@ namespace SeltaTo
 			PrintIndex = 0;
 		}
 		
-		void myPrintPriview_Load(object sender, System.EventArgs e)
+		void myPrintPreview_Load(object sender, System.EventArgs e)
 		{
 		}
 		#endregion
@@ -923,7 +923,7 @@ namespace SeltaTo
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
 			this.startTimer = new System.Windows.Forms.Timer(this.components);
 			this.myPrintDocument = new System.Drawing.Printing.PrintDocument();
-			this.myPrintPriview = new System.Windows.Forms.PrintPreviewDialog();
+			this.myPrintPreview = new System.Windows.Forms.PrintPreviewDialog();
 			this.myPrintPreviewTemplate = new System.Windows.Forms.PrintPreviewDialog();
 			this.controlTimer = new System.Windows.Forms.Timer(this.components);
 			this.SuspendLayout();
@@ -938,17 +938,17 @@ namespace SeltaTo
 			this.myPrintDocument.BeginPrint += new System.Drawing.Printing.PrintEventHandler(this.myPrintDocument_BeginPrint);
 			this.myPrintDocument.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.myPrintDocument_PrintPage);
 			// 
-			// myPrintPriview
+			// myPrintPreview
 			// 
-			this.myPrintPriview.AutoScrollMargin = new System.Drawing.Size(0, 0);
-			this.myPrintPriview.AutoScrollMinSize = new System.Drawing.Size(0, 0);
-			this.myPrintPriview.ClientSize = new System.Drawing.Size(400, 300);
-			this.myPrintPriview.Document = this.myPrintDocument;
-			this.myPrintPriview.Enabled = true;
-			this.myPrintPriview.Icon = ((System.Drawing.Icon)(resources.GetObject("myPrintPriview.Icon")));
-			this.myPrintPriview.Name = "myPrintPriview";
-			this.myPrintPriview.Visible = false;
-			this.myPrintPriview.Load += new System.EventHandler(this.myPrintPriview_Load);
+			this.myPrintPreview.AutoScrollMargin = new System.Drawing.Size(0, 0);
+			this.myPrintPreview.AutoScrollMinSize = new System.Drawing.Size(0, 0);
+			this.myPrintPreview.ClientSize = new System.Drawing.Size(400, 300);
+			this.myPrintPreview.Document = this.myPrintDocument;
+			this.myPrintPreview.Enabled = true;
+			this.myPrintPreview.Icon = ((System.Drawing.Icon)(resources.GetObject("myPrintPreview.Icon")));
+			this.myPrintPreview.Name = "myPrintPreview";
+			this.myPrintPreview.Visible = false;
+			this.myPrintPreview.Load += new System.EventHandler(this.myPrintPreview_Load);
 			// 
 			// myPrintPreviewTemplate
 			// 

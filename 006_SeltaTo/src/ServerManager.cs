@@ -21,24 +21,24 @@ namespace SeltaTo
 		private int MaxPortNumber = 7000;
 		private bool Initialized = false;
 		
-		private SimpleHttpServer			myWorkerManagerServer;
+		private SimpleHttpServer			myHttpServer;
 		
 		public String SessionKey;
 		public String SessionCode;
 		public String SecurityCode;
 		
-		public ServerManager(MainForm form,String code,String ss,String sc)
+		public ServerManager(MainForm form,String code,String sessionKey,String sessionCode)
 		{
 			myMainForm = form;
-			SessionKey = ss;
-			SessionCode = sc;
+			SessionKey = sessionKey;
+			SessionCode = sessionCode;
 			SecurityCode = code.ToLower();
 		}
 		
 		public void Start()
 		{
-			myWorkerManagerServer	= new ServerManagerHTTP(DefaultPortNumber, this);
-			myThread				= new Thread(new ThreadStart(myWorkerManagerServer.listen));
+			myHttpServer	= new ServerManagerHTTP(DefaultPortNumber, this);
+			myThread				= new Thread(new ThreadStart(myHttpServer.listen));
 			myThread.Start();
 		}
 		public void setRunState(bool state)
@@ -50,7 +50,7 @@ namespace SeltaTo
 		public void Stop()
 		{
 			RunState = false;
-			myWorkerManagerServer.Stop();
+			myHttpServer.Stop();
 			myThread.Abort();
 		}
 		

@@ -560,9 +560,9 @@ namespace SeltaTo
         //
         //      Z+7     server manager
         //
-        public void startServerManager(string Code, string SessionKey, string SesseionCode)
+        public void startServerManager(string Code, string SessionKey, string SessionCode)
         {
-            myform.initServerManager(Code, SessionKey, SesseionCode);
+            myform.initServerManager(Code, SessionKey, SessionCode);
         }
         public void queueWebFetch(string name, string url, string clear)
         {
@@ -945,7 +945,7 @@ namespace SeltaTo
             Key = Key.Trim().ToUpper();
             if (MainForm.KeyValueTable.ContainsKey(Key))
             {
-                return (string)MainForm.KeyValueTable[Key];
+                return MainForm.KeyValueTable[Key];
             }
             return "";
         }
