@@ -54,7 +54,7 @@ public class JSWorker : Form {
 		this.ShowInTaskbar = false;
 		this.Text = "JSWorker";
 		this.WindowState = FormWindowState.Minimized;
-		this.Load += new EventHandler(CustomerDisplay_Load);
+		this.Load += new EventHandler(JSWorker_Load);
 		this.VisibleChanged += new EventHandler(JSWorker_VisibleChanged);
 		this.ResumeLayout(false);
 	}
@@ -66,7 +66,7 @@ public class JSWorker : Form {
 		checkTimer.Enabled = true;
 	}
 
-	void CustomerDisplay_Load(object sender, EventArgs e) {
+	void JSWorker_Load(object sender, EventArgs e) {
 	}
 
 	public void InitWindow() {

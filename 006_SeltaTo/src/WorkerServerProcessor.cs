@@ -85,9 +85,9 @@ namespace SeltaTo
             {
                 string str = Encoding.UTF8.GetString(postdata);
                 Dictionary<String, String> t_dict = (Dictionary<String, String>)Newtonsoft.Json.JsonConvert.DeserializeObject(str, (new Dictionary<String, String>()).GetType());
-                string subjectMode = t_dict["method"];
+                string method = t_dict["method"];
 
-                if (subjectMode == "script_execute")
+                if (method == "script_execute")
                 {
                     //Execute C# scripts here
                     string jsonfile = cacheFolder + "\\" + Path.GetRandomFileName() + ".json";
@@ -105,24 +105,24 @@ namespace SeltaTo
                         File.Delete(jsonfile);
                     }
                 }
-                else if (subjectMode == "http_request_wget")
+                else if (method == "http_request_wget")
                 {
                     returnValue = WinLibrary.wget(t_dict["url"]);
                 }
-                else if(subjectMode == "storage_fetch_file_contents")
+                else if(method == "storage_fetch_file_contents")
                 {
                     cacheMethod = "SELTATO-FETCH";
                     string file = t_dict["file"];
                     extraReturn["content"] = myStorageFolder.getFileContents(file);
                 }
-                else if(subjectMode == "storage_put_file_contents")
+                else if(method == "storage_put_file_contents")
                 {
                     cacheMethod = "SELTATO-PUT";
                     string file = t_dict["file"];
                     string contents = t_dict["content"];
                     myStorageFolder.putFileContents(file, contents);
                 }
-                else if(subjectMode == "storage_fetch_file_list")
+                else if(method == "storage_fetch_file_list")
                 {
                     cacheMethod = "SELTATO-FETCH";
                     string path = t_dict["path"];
@@ -133,29 +133,28 @@ namespace SeltaTo
                     }
                     extraReturn["content"] = myStorageFolder.getFileListWithFilter(path, pattern);
                 }
-                else if(subjectMode == "storage_fetch_directory_signature")
+                else if(method == "storage_fetch_directory_signature")
                 {
       
                     cacheMethod = "SELTATO-FETCH";
-                    string path = t_dict["path"];
                     extraReturn["content"] = myStorageFolder.getDirectorySignature(t_dict["path"],t_dict["list"]);
                 }
-                else if(subjectMode == "storage_delete_file")
+                else if(method == "storage_delete_file")
                 {
                     cacheMethod = "SELTATO-DELETE";
                     myStorageFolder.deleteFile(t_dict["file"]);
                 }
-                else if(subjectMode == "storage_delete_all_files")
+                else if(method == "storage_delete_all_files")
                 {
                     cacheMethod = "SELTATO-DELETE";
                     myStorageFolder.deleteAllFiles(t_dict["folder"]);
                 }
-                else if(subjectMode == "storage_check_exists")
+                else if(method == "storage_check_exists")
                 {
                     cacheMethod = "SELTATO-FETCH";
                     extraReturn["content"] = myStorageFolder.checkExists(t_dict["file"]).ToString();
                 }
-                else if(subjectMode == "http_request_wget")
+                else if(method == "http_request_wget")
                 {
                     cacheMethod = "SELTATO-REQUEST";
                     string url = t_dict["url"];
@@ -163,7 +162,7 @@ namespace SeltaTo
                 }
                 else
                 {
-                    byte[] t_buffer = Encoding.UTF8.GetBytes(myWorkerProcess.process(subjectMode, str));
+                    byte[] t_buffer = Encoding.UTF8.GetBytes(myWorkerProcess.process(method, str));
 
 
 
