@@ -21,7 +21,7 @@ namespace SeltaTo
             if (myServerManager.myMainForm.myProxyServer != null)
             {
                 string[] psplit = myServerManager.myMainForm.ProgramURLBase.Split('/');
-                BaseURL = Serv.SecurityMark + ":" + myServerManager.myMainForm.myProxyServer.getPortNumber() + Serv.BaseURLAttach + psplit[psplit.Length - 2] + "/";
+                BaseURL = ProxyAddress.SchemeAndHost + ":" + myServerManager.myMainForm.myProxyServer.getPortNumber() + ProxyAddress.PathSeparator + psplit[psplit.Length - 2] + "/";
             }
             else
                 BaseURL = "http://localhost/computrol/";

@@ -44,8 +44,8 @@ namespace SeltaTo
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void queue(string name , string url , string clear,string method, string postData,string options)
         {
-            string[] temp = {name,url,clear,method.ToUpper(),postData,options};
-            myQueue.Enqueue(temp);
+            string[] item = {name,url,clear,method.ToUpper(),postData,options};
+            myQueue.Enqueue(item);
             checkCounter = 0;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -4,9 +4,9 @@ namespace SeltaTo
     /// The parts of the local proxy's address: scheme and host before its port, the path
     /// separator after it.
     /// </summary>
-    static class Serv
+    static class ProxyAddress
     {
-        public const string SecurityMark = "http://127.0.0.1";
-        public const string BaseURLAttach = "/";
+        public const string SchemeAndHost = "http://127.0.0.1";
+        public const string PathSeparator = "/";
     }
 }
