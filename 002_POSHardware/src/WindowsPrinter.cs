@@ -642,8 +642,8 @@ namespace POSHardware
 
         public void renderBarcode(Graphics g, ValueProcessor vp)
         {
-            int rot_h=1;
-            int rot_w=1;
+            int barHeight=1;
+            int barWidth=1;
 
 
             float rotate=1;
@@ -670,12 +670,12 @@ namespace POSHardware
 
             if (vp.getValue("h") != "")
             {
-                rot_h = int.Parse(vp.getValue("h"));
+                barHeight = int.Parse(vp.getValue("h"));
             }
 
             if (vp.getValue("w") != "")
             {
-                rot_w = int.Parse(vp.getValue("w"));
+                barWidth = int.Parse(vp.getValue("w"));
             }
 
             if (vp.getValue("rotate") != "")
@@ -809,8 +809,8 @@ namespace POSHardware
             // With w=100, h=50 and rotate=1 the library encodes a 200 by 100 pixel image. If
             // rotate is 0 the result is Infinity and Convert.ToInt16 throws OverflowException, so
             // the command is skipped. Results above 32767 are skipped the same way.
-            int myBarWidth = Convert.ToInt16(rot_w*2/ rotate);
-            int myBarHeight = Convert.ToInt16(rot_h*2/ rotate);
+            int myBarWidth = Convert.ToInt16(barWidth*2/ rotate);
+            int myBarHeight = Convert.ToInt16(barHeight*2/ rotate);
 
             // With rotate=1 the image resolution becomes 203 dpi. DrawImage without a size scales
             // by that resolution, so a 200 pixel wide barcode prints about one inch wide.
@@ -828,7 +828,7 @@ namespace POSHardware
         public void renderQRCode(Graphics g, ValueProcessor vp)
         {
             int moduleSize = 2;
-            int rot_version = 7;
+            int qrVersion = 7;
             string qr_ErrorLevel = "M";
             string val = "";
             string align = "left";
@@ -843,7 +843,7 @@ namespace POSHardware
 
             if (vp.getValue("version") != "")
             {
-                rot_version = int.Parse(vp.getValue("version"));
+                qrVersion = int.Parse(vp.getValue("version"));
             }
 
             if (vp.getValue("errorcorrection") != "")
@@ -880,7 +880,7 @@ namespace POSHardware
             // Byte mode accepts any characters. Version 7 has 45 modules per side, so at scale 2
             // the modules cover 90 pixels.
             myQRCodeEncoder.QRCodeEncodeMode = QRCodeEncoder.ENCODE_MODE.BYTE; 
-            myQRCodeEncoder.QRCodeVersion = rot_version;
+            myQRCodeEncoder.QRCodeVersion = qrVersion;
 
             // The encoder is reused across commands. An unlisted error level keeps whatever level
             // the encoder already holds.
