@@ -105,12 +105,12 @@ namespace CloudSignaturePad
                 String tempHost = IPCheckHostList[i];
                 try
                 {
-                    String content1 = WinLibrary.wget(tempHost);
-                    if (content1.IndexOf ( ':')>-1 )
+                    String content = WinLibrary.wget(tempHost);
+                    if (content.IndexOf ( ':')>-1 )
                     {
                         String tPattern = @"<(.|\n)*?>";
-                        content1 = Regex.Replace(content1, tPattern, string.Empty);
-                        String[] list = content1.Split(':');
+                        content = Regex.Replace(content, tPattern, string.Empty);
+                        String[] list = content.Split(':');
                         String IP = list[1].Trim();
                         if ( IP.Length > 6)
                         {
