@@ -26,7 +26,7 @@ namespace CloudSignaturePad
         public String ClientIP = "";
         public String ClientName = "";
         public MessageServer myMessageServer = null;
-        private Boolean Visible = false;
+        private Boolean ScreenShown = false;
 
         //##
         public MainForm()
@@ -216,7 +216,7 @@ namespace CloudSignaturePad
             this.Width = screen.Bounds.Width;
             this.Height = screen.Bounds.Height;
             base.Show();
-            Visible = true;
+            ScreenShown = true;
         }
         //##
         public void hideScreen()
