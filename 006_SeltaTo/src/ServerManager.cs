@@ -37,7 +37,7 @@ namespace SeltaTo
 		
 		public void Start()
 		{
-			myHttpServer	= new ServerManagerHTTP(DefaultPortNumber, this);
+			myHttpServer			= new ServerManagerHTTP(DefaultPortNumber, this);
 			myThread				= new Thread(new ThreadStart(myHttpServer.listen));
 			myThread.Start();
 		}
